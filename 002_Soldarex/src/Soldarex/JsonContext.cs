@@ -1,0 +1,8 @@
+using System.Text.Json.Serialization;
+
+namespace Soldarex;
+
+[JsonSerializable(typeof(global::Soldarex.JsonSerializerContextTypes))]
+public sealed partial class SourceGenerationContext : JsonSerializerContext
+{
+}

@@ -1,0 +1,9 @@
+using System.Text.Json.Serialization;
+
+namespace Soldarex;
+
+public partial class RerankResponseResultDocument
+{
+    [JsonPropertyName("text")]
+    public required string? Text { get; set; }
+}

@@ -1,0 +1,13 @@
+#nullable enable
+
+using System.Net.Http;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using Soldarex;
+
+namespace Soldarex
+{
+    public record class CreateConnectorResponse12
+    {
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Buffers;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using Soldarex;
+
+namespace OpenApiGenerator.JsonConverters
+{
+    public sealed class EmbedByTypeResponseResponseTypeNullableJsonConverter : JsonConverter<EmbedByTypeResponseResponseType?>
+    {
+        /// <inheritdoc />
+        public override EmbedByTypeResponseResponseType? Read(ref Utf8JsonReader reader, Type typeToConvert, JsonSerializerOptions options)
+        {
+            switch (reader.TokenType)
+            {
+                case JsonTokenType.String:
+                    string? j0 = reader.GetString();
+                    if (j0 != null)
+                    {
+                        return EmbedByTypeResponseResponseTypeExtensions.ToEnum(j0);
+                    }
+                    break;
+                case JsonTokenType.Number:
+                    int value = reader.GetInt32();
+                    return (EmbedByTypeResponseResponseType)value;
+                default:
+                    throw new ArgumentOutOfRangeException(nameof(reader));
+            }
+
+            return default;
+        }
+        
+        /// <inheritdoc />
+        public override void Write(Utf8JsonWriter writer, EmbedByTypeResponseResponseType? value, JsonSerializerOptions options)
+        {
+            if (writer == null) throw new ArgumentNullException(nameof(writer));
+
+            if (value == null)
+            {
+                writer.WriteNullValue();
+                return;
+            }
+
+            var j0 = EmbedByTypeResponseResponseTypeExtensions.ToValueString(value.Value);
+            writer.WriteStringValue(j0);
+        }        
+    }
+}
