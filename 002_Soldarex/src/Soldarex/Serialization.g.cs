@@ -5,7 +5,6 @@ namespace Soldarex
     /// <summary>
     /// Source-generated JSON serializer context for the Soldarex Client.
     /// </summary>
-    [global::System.CodeDom.Compiler.GeneratedCode("System.Text.Json.SourceGeneration", "8.0.10.31311")]
     [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Soldarex.JsonSerializerContextTypes))]
     public sealed partial class SourceGenerationContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
     {

@@ -7,32 +7,15 @@ namespace Soldarex
     /// Provide a strongly-typed and reusable <see cref="System.Text.Json.JsonSerializerOptions"/>
     /// </summary>
     // Generates JSON serialization source for the specified types..
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "8.0.10.31311")]
-    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Soldarex.SourceGenerationContext.JsonSerializerContextTypes))]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Soldarex.JsonSerializerContextTypes))]
     public sealed partial class SourceGenerationContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
     {
         private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.StreamedChatResponse?>? _NullableStreamedChatResponse;
         private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.StreamedChatResponse2>? _StreamedChatResponse2;
 
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.ChatCitationGenerationEvent> ChatCitationGenerationEvent { get; }
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.ChatToolCallsChunkEvent> ChatToolCallsChunkEvent => _ChatToolCallsChunkEvent ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.ChatToolCallsChunkEvent>)Options.GetTypeInfo(typeof(global::Soldarex.ChatToolCallsChunkEvent));
 
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.ChatSearchQueriesGenerationEvent> ChatSearchQueriesGenerationEvent { get; }
-
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.ChatSearchResultsEvent> ChatSearchResultsEvent { get; }
-
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.ChatStreamEndEvent> ChatStreamEndEvent { get; }
-
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.ChatStreamStartEvent> ChatStreamStartEvent { get; }
-
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.ChatTextGenerationEvent> ChatTextGenerationEvent { get; }
-
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.ChatToolCallsChunkEvent> ChatToolCallsChunkEvent { get; }
-
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.ChatToolCallsGenerationEvent> ChatToolCallsGenerationEvent { get; }
-
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.StreamedChatResponse> StreamedChatResponse { get; }
-
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<object?> Object { get; }
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.ChatToolCallsGenerationEvent> ChatToolCallsGenerationEvent => _ChatToolCallsGenerationEvent ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.ChatToolCallsGenerationEvent>)Options.GetTypeInfo(typeof(global::Soldarex.ChatToolCallsGenerationEvent));
 
         private static global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] StreamedChatResponsePropInit(global::System.Text.Json.JsonSerializerOptions options)
         {

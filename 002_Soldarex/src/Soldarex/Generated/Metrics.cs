@@ -15,6 +15,9 @@ namespace Soldarex
         [System.Text.Json.Serialization.JsonPropertyName("systemMetrics")]
         public object? SystemMetrics { get; set; }
 
+        [System.Text.Json.Serialization.JsonPropertyName("finetune_dataset_metrics")]
+        public global::Soldarex.FinetuneDatasetMetrics? FinetuneDatasetMetrics { get; set; }
+
         /// <summary>
         /// Additional properties that are not explicitly defined in the schema
         /// </summary>

@@ -383,7 +383,7 @@ namespace Soldarex
                 IsPublic = true,
                 IsVirtual = false,
                 DeclaringType = typeof(global::Soldarex.Event),
-                Converter = GetConverterForNullableProperty<global::Soldarex.Status>(new global::Soldarex.OpenApiGenerator.JsonConverters.StatusJsonConverter(), options),
+                Converter = GetConverterForNullableProperty<global::Soldarex.Status>(new global::OpenApiGenerator.JsonConverters.StatusJsonConverter(), options),
                 Getter = static obj => ((global::Soldarex.Event)obj).Status,
                 Setter = static (obj, value) => ((global::Soldarex.Event)obj).Status = value,
                 IgnoreCondition = default,

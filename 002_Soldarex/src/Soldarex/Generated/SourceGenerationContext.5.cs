@@ -2946,6 +2946,10 @@ namespace Soldarex
             {
                 return Create_NullableOneOfStringIListOneOfTextContent(options);
             }
+            if (type == typeof(global::System.Text.Json.JsonElement))
+            {
+                return Create_JsonElement(options);
+            }
             if (type == typeof(int))
             {
                 return Create_Int32(options);

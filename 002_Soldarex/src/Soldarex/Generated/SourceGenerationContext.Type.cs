@@ -7,9 +7,8 @@ using System.Text.Json.Serialization.Metadata;
 
 namespace Soldarex;
 
-public sealed partial class SourceGenerationContext : JsonSerializerContext
+public partial class JsonSerializerContextTypes
 {
-    private sealed class JsonSerializerContextTypes {
         public GetDatasetUsageResponse4 Type459 { get; set; }
         public GetDatasetUsageResponse5 Type460 { get; set; }
         public GetDatasetUsageResponse6 Type461 { get; set; }
@@ -130,5 +129,4 @@ public sealed partial class SourceGenerationContext : JsonSerializerContext
         public UpdateConnectorResponse8 Type576 { get; set; }
         public UpdateConnectorResponse9 Type577 { get; set; }
         public UpdateConnectorResponse10 Type578 { get; set; }
-    }
 }

@@ -13,7 +13,7 @@ namespace Soldarex
     /// The status of the dataset
     /// 
     /// &lt;br /&gt;
-    /// &lt;p&gt;Possible values: [<c>unknown</c>, <c>queued</c>, <c>processing</c>, <c>completed</c>, <c>canceled</c>, <c>failed</c>]</p>
+    /// &lt;p&gt;Possible values: [<c>unknown</c>, <c>queued</c>, <c>processing</c>, <c>completed</c>, <c>canceled</c>, <c>failed</c>, <c>STATUS_UNSPECIFIED</c>, <c>STATUS_FINETUNING</c>, <c>STATUS_DEPLOYING_API</c>, <c>STATUS_READY</c>, <c>STATUS_FAILED</c>, <c>STATUS_DELETED</c>, <c>STATUS_TEMPORARILY_OFFLINE</c>, <c>STATUS_PAUSED</c>, <c>STATUS_QUEUED</c>]</p>
     /// </summary>
     public enum Status
     {
@@ -47,5 +47,50 @@ namespace Soldarex
         /// </summary>
         [global::System.Runtime.Serialization.EnumMember(Value = "failed")]
         Failed,
+        /// <summary>
+        /// Example: <c>STATUS_UNSPECIFIED</c>
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "STATUS_UNSPECIFIED")]
+        STATUSUNSPECIFIED,
+        /// <summary>
+        /// Example: <c>STATUS_FINETUNING</c>
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "STATUS_FINETUNING")]
+        STATUSFINETUNING,
+        /// <summary>
+        /// Example: <c>STATUS_DEPLOYING_API</c>
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "STATUS_DEPLOYING_API")]
+        STATUSDEPLOYINGAPI,
+        /// <summary>
+        /// Example: <c>STATUS_READY</c>
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "STATUS_READY")]
+        STATUSREADY,
+        /// <summary>
+        /// Example: <c>STATUS_FAILED</c>
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "STATUS_FAILED")]
+        STATUSFAILED,
+        /// <summary>
+        /// Example: <c>STATUS_DELETED</c>
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "STATUS_DELETED")]
+        STATUSDELETED,
+        /// <summary>
+        /// Example: <c>STATUS_TEMPORARILY_OFFLINE</c>
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "STATUS_TEMPORARILY_OFFLINE")]
+        STATUSTEMPORARILYOFFLINE,
+        /// <summary>
+        /// Example: <c>STATUS_PAUSED</c>
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "STATUS_PAUSED")]
+        STATUSPAUSED,
+        /// <summary>
+        /// Example: <c>STATUS_QUEUED</c>
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "STATUS_QUEUED")]
+        STATUSQUEUED,
     }
 }

@@ -8,7 +8,6 @@ using global::System.Text.Json.Serialization.Metadata;
 /// <summary>
 /// Source generated JSON serialization information for the JSON serializer
 /// </summary>
-[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "8.0.10.31311")]
 [JsonSerializable(typeof(JsonSerializerContextTypes))]
 public sealed partial class SourceGenerationContext : JsonSerializerContext, IJsonTypeInfoResolver
 {

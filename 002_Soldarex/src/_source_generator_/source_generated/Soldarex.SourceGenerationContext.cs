@@ -1,20 +1,6 @@
 namespace Soldarex;
 
 using OpenApiGenerator.JsonConverters;
-using OpenApiGenerator.JsonConverters.Date;
-using OpenApiGenerator.JsonConverters.DateTimeOffset;
-using OpenApiGenerator.JsonConverters.DateOnly;
-using OpenApiGenerator.JsonConverters.Base64;
-using OpenApiGenerator.JsonConverters.Binary;
-using OpenApiGenerator.JsonConverters.Integers;
-using OpenApiGenerator.JsonConverters.Floats;
-using OpenApiGenerator.JsonConverters.Double;
-using OpenApiGenerator.JsonConverters.Decimal;
-using OpenApiGenerator.JsonConverters.TimeSpan;
-using OpenApiGenerator.JsonConverters.TimeOnly;
-using OpenApiGenerator.JsonConverters.Uri;
-using OpenApiGenerator.JsonConverters.OneOf;
-using OpenApiGenerator.JsonConverters.AnyOf;
 
 public sealed partial class SourceGenerationContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
 {
@@ -384,7 +370,7 @@ public sealed partial class SourceGenerationContext : global::System.Text.Json.S
             IsPublic = true,
             IsVirtual = false,
             DeclaringType = typeof(global::Soldarex.GenerateStreamEndVariant2),
-            Converter = GetConverterForNullableProperty(new global::OpenApiGenerator.JsonConverters.FinishReasonJsonConverter(), options),
+            Converter = GetConverterForNullableProperty<global::Soldarex.FinishReason>(new global::OpenApiGenerator.JsonConverters.FinishReasonJsonConverter(), options),
             Getter = static obj => ((global::Soldarex.GenerateStreamEndVariant2)obj).FinishReason,
             Setter = static (obj, value) => ((global::Soldarex.GenerateStreamEndVariant2)obj).FinishReason = value,
             IgnoreCondition = null,

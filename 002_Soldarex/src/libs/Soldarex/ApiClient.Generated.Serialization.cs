@@ -13,7 +13,7 @@ namespace Soldarex
                 IsPublic = true,
                 IsVirtual = false,
                 DeclaringType = typeof(global::Soldarex.GenerateStreamEvent),
-                Converter = ExpandConverter(typeof(global::Soldarex.GenerateStreamEventEventType), new global::OpenApiGenerator.JsonConverters.GenerateStreamEventEventTypeJsonConverter(), options, true),
+                Converter = (global::System.Text.Json.Serialization.JsonConverter<global::Soldarex.GenerateStreamEventEventType>)ExpandConverter(typeof(global::Soldarex.GenerateStreamEventEventType), new global::OpenApiGenerator.JsonConverters.GenerateStreamEventEventTypeJsonConverter(), options, true),
                 Getter = static obj => ((global::Soldarex.GenerateStreamEvent)obj).EventType,
                 Setter = static (obj, value) => ((global::Soldarex.GenerateStreamEvent)obj).EventType = value,
                 IgnoreCondition = default,

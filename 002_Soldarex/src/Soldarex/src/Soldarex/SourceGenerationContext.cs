@@ -13,27 +13,8 @@
 namespace Soldarex
 {
     [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Soldarex.JsonSerializerContextTypes))]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "8.0.10.31311")]
     public sealed partial class SourceGenerationContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
     {
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.ApiMeta> ApiMeta { get; }
-
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.ChatMessage> ChatMessage { get; }
-
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.FinetuneDatasetMetrics> FinetuneDatasetMetrics { get; }
-
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.ListTrainingStepMetricsResponse> ListTrainingStepMetricsResponse { get; }
-
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.TokenLikelihood> TokenLikelihood { get; }
-
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.Tool> Tool { get; }
-
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.ToolMessage> ToolMessage { get; }
-
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.TrainingStepMetrics> TrainingStepMetrics { get; }
-
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<object> Object { get; }
-
         private static global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] ListTrainingStepMetricsResponsePropInit(global::System.Text.Json.JsonSerializerOptions options)
         {
             var properties = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[3];

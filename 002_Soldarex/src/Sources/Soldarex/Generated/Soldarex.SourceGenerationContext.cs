@@ -13,7 +13,6 @@ namespace Soldarex
     using global::System.Linq;
     using global::System.Text.Json;
     using global::System.Text.Json.Serialization;
-    using global::System.Text.Json.Serialization.Converters;
     using global::System.Text.Json.Serialization.Metadata;
 
     public sealed partial class SourceGenerationContext

@@ -12,7 +12,6 @@ using System.Collections.Generic;
 using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using System.Text.Json.Serialization.Converters;
 using System.Text.Json.Serialization.Metadata;
 
 /// <summary>
@@ -28,7 +27,7 @@ public sealed partial class SourceGenerationContext : global::System.Text.Json.S
             {
                 ObjectCreator = null,
                 ObjectWithParameterizedConstructorCreator = static args => new global::Soldarex.CreateEmbedJobResponse { JobId = ((string)args[0]) },
-                PropertyMetadataInitializer = static _ => CreateEmbedJobResponsePropInit(options),
+                PropertyMetadataInitializer = _ => CreateEmbedJobResponsePropInit(options),
                 ConstructorParameterMetadataInitializer = CreateEmbedJobResponseCtorParamInit,
                 SerializeHandler = null,
             };
@@ -127,7 +126,7 @@ public sealed partial class SourceGenerationContext : global::System.Text.Json.S
             {
                 ObjectCreator = static () => new global::Soldarex.CreateEmbedJobResponse10(),
                 ObjectWithParameterizedConstructorCreator = null,
-                PropertyMetadataInitializer = static _ => CreateEmbedJobResponse10PropInit(options),
+                PropertyMetadataInitializer = _ => CreateEmbedJobResponse10PropInit(options),
                 ConstructorParameterMetadataInitializer = null,
                 SerializeHandler = null,
             };
@@ -198,7 +197,7 @@ public sealed partial class SourceGenerationContext : global::System.Text.Json.S
             {
                 ObjectCreator = static () => new global::Soldarex.CreateEmbedJobResponse11(),
                 ObjectWithParameterizedConstructorCreator = null,
-                PropertyMetadataInitializer = static _ => CreateEmbedJobResponse11PropInit(options),
+                PropertyMetadataInitializer = _ => CreateEmbedJobResponse11PropInit(options),
                 ConstructorParameterMetadataInitializer = null,
                 SerializeHandler = null,
             };
@@ -269,7 +268,7 @@ public sealed partial class SourceGenerationContext : global::System.Text.Json.S
             {
                 ObjectCreator = static () => new global::Soldarex.CreateEmbedJobResponse12(),
                 ObjectWithParameterizedConstructorCreator = null,
-                PropertyMetadataInitializer = static _ => CreateEmbedJobResponse12PropInit(options),
+                PropertyMetadataInitializer = _ => CreateEmbedJobResponse12PropInit(options),
                 ConstructorParameterMetadataInitializer = null,
                 SerializeHandler = null,
             };
@@ -340,7 +339,7 @@ public sealed partial class SourceGenerationContext : global::System.Text.Json.S
             {
                 ObjectCreator = static () => new global::Soldarex.CreateEmbedJobResponse13(),
                 ObjectWithParameterizedConstructorCreator = null,
-                PropertyMetadataInitializer = static _ => CreateEmbedJobResponse13PropInit(options),
+                PropertyMetadataInitializer = _ => CreateEmbedJobResponse13PropInit(options),
                 ConstructorParameterMetadataInitializer = null,
                 SerializeHandler = null,
             };
@@ -411,7 +410,7 @@ public sealed partial class SourceGenerationContext : global::System.Text.Json.S
             {
                 ObjectCreator = static () => new global::Soldarex.CreateEmbedJobResponse2(),
                 ObjectWithParameterizedConstructorCreator = null,
-                PropertyMetadataInitializer = static _ => CreateEmbedJobResponse2PropInit(options),
+                PropertyMetadataInitializer = _ => CreateEmbedJobResponse2PropInit(options),
                 ConstructorParameterMetadataInitializer = null,
                 SerializeHandler = null,
             };

@@ -11,10 +11,10 @@ namespace Soldarex
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
-                DeclaringType = typeof(global::CreateDatasetResponse7),
+                DeclaringType = typeof(global::Soldarex.CreateDatasetResponse7),
                 Converter = null,
-                Getter = static obj => ((global::CreateDatasetResponse7)obj).Data,
-                Setter = static (obj, value) => ((global::CreateDatasetResponse7)obj).Data = value,
+                Getter = static obj => ((global::Soldarex.CreateDatasetResponse7)obj).Data,
+                Setter = static (obj, value) => ((global::Soldarex.CreateDatasetResponse7)obj).Data = value,
                 IgnoreCondition = default,
                 HasJsonInclude = false,
                 IsExtensionData = false,
@@ -29,10 +29,10 @@ namespace Soldarex
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
-                DeclaringType = typeof(global::CreateDatasetResponse7),
+                DeclaringType = typeof(global::Soldarex.CreateDatasetResponse7),
                 Converter = null,
-                Getter = static obj => ((global::CreateDatasetResponse7)obj).AdditionalProperties,
-                Setter = static (obj, value) => ((global::CreateDatasetResponse7)obj).AdditionalProperties = value,
+                Getter = static obj => ((global::Soldarex.CreateDatasetResponse7)obj).AdditionalProperties,
+                Setter = static (obj, value) => ((global::Soldarex.CreateDatasetResponse7)obj).AdditionalProperties = value,
                 IgnoreCondition = default,
                 HasJsonInclude = false,
                 IsExtensionData = true,
@@ -45,25 +45,25 @@ namespace Soldarex
             return properties;
         }
 
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::CreateDatasetResponse8> CreateDatasetResponse8
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.CreateDatasetResponse8> CreateDatasetResponse8
         {
-            get => _CreateDatasetResponse8 ?? (_CreateDatasetResponse8 = (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::CreateDatasetResponse8>)Options.GetTypeInfo(typeof(global::CreateDatasetResponse8)));
+            get => _CreateDatasetResponse8 ?? (_CreateDatasetResponse8 = (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.CreateDatasetResponse8>)Options.GetTypeInfo(typeof(global::Soldarex.CreateDatasetResponse8)));
         }
 
-        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::CreateDatasetResponse8> Create_CreateDatasetResponse8(global::System.Text.Json.JsonSerializerOptions options)
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.CreateDatasetResponse8> Create_CreateDatasetResponse8(global::System.Text.Json.JsonSerializerOptions options)
         {
-            if (!TryGetTypeInfoForRuntimeCustomConverter<global::CreateDatasetResponse8>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::CreateDatasetResponse8>? jsonTypeInfo))
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::Soldarex.CreateDatasetResponse8>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.CreateDatasetResponse8>? jsonTypeInfo))
             {
-                var objectInfo = new global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::CreateDatasetResponse8>
+                var objectInfo = new global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::Soldarex.CreateDatasetResponse8>
                 {
-                    ObjectCreator = static () => new global::CreateDatasetResponse8(),
+                    ObjectCreator = static () => new global::Soldarex.CreateDatasetResponse8(),
                     ObjectWithParameterizedConstructorCreator = null,
                     PropertyMetadataInitializer = _ => CreateDatasetResponse8PropInit(options),
                     ConstructorParameterMetadataInitializer = null,
                     SerializeHandler = null
                 };
 
-                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::CreateDatasetResponse8>(options, objectInfo);
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::Soldarex.CreateDatasetResponse8>(options, objectInfo);
                 jsonTypeInfo.NumberHandling = default;
             }
 
@@ -80,10 +80,10 @@ namespace Soldarex
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
-                DeclaringType = typeof(global::CreateDatasetResponse8),
+                DeclaringType = typeof(global::Soldarex.CreateDatasetResponse8),
                 Converter = null,
-                Getter = static obj => ((global::CreateDatasetResponse8)obj).Data,
-                Setter = static (obj, value) => ((global::CreateDatasetResponse8)obj).Data = value,
+                Getter = static obj => ((global::Soldarex.CreateDatasetResponse8)obj).Data,
+                Setter = static (obj, value) => ((global::Soldarex.CreateDatasetResponse8)obj).Data = value,
                 IgnoreCondition = default,
                 HasJsonInclude = false,
                 IsExtensionData = false,
@@ -98,10 +98,10 @@ namespace Soldarex
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
-                DeclaringType = typeof(global::CreateDatasetResponse8),
+                DeclaringType = typeof(global::Soldarex.CreateDatasetResponse8),
                 Converter = null,
-                Getter = static obj => ((global::CreateDatasetResponse8)obj).AdditionalProperties,
-                Setter = static (obj, value) => ((global::CreateDatasetResponse8)obj).AdditionalProperties = value,
+                Getter = static obj => ((global::Soldarex.CreateDatasetResponse8)obj).AdditionalProperties,
+                Setter = static (obj, value) => ((global::Soldarex.CreateDatasetResponse8)obj).AdditionalProperties = value,
                 IgnoreCondition = default,
                 HasJsonInclude = false,
                 IsExtensionData = true,
@@ -114,25 +114,25 @@ namespace Soldarex
             return properties;
         }
 
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::CreateDatasetResponse9> CreateDatasetResponse9
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.CreateDatasetResponse9> CreateDatasetResponse9
         {
-            get => _CreateDatasetResponse9 ?? (_CreateDatasetResponse9 = (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::CreateDatasetResponse9>)Options.GetTypeInfo(typeof(global::CreateDatasetResponse9)));
+            get => _CreateDatasetResponse9 ?? (_CreateDatasetResponse9 = (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.CreateDatasetResponse9>)Options.GetTypeInfo(typeof(global::Soldarex.CreateDatasetResponse9)));
         }
 
-        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::CreateDatasetResponse9> Create_CreateDatasetResponse9(global::System.Text.Json.JsonSerializerOptions options)
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.CreateDatasetResponse9> Create_CreateDatasetResponse9(global::System.Text.Json.JsonSerializerOptions options)
         {
-            if (!TryGetTypeInfoForRuntimeCustomConverter<global::CreateDatasetResponse9>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::CreateDatasetResponse9>? jsonTypeInfo))
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::Soldarex.CreateDatasetResponse9>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.CreateDatasetResponse9>? jsonTypeInfo))
             {
-                var objectInfo = new global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::CreateDatasetResponse9>
+                var objectInfo = new global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::Soldarex.CreateDatasetResponse9>
                 {
-                    ObjectCreator = static () => new global::CreateDatasetResponse9(),
+                    ObjectCreator = static () => new global::Soldarex.CreateDatasetResponse9(),
                     ObjectWithParameterizedConstructorCreator = null,
                     PropertyMetadataInitializer = _ => CreateDatasetResponse9PropInit(options),
                     ConstructorParameterMetadataInitializer = null,
                     SerializeHandler = null
                 };
 
-                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::CreateDatasetResponse9>(options, objectInfo);
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::Soldarex.CreateDatasetResponse9>(options, objectInfo);
                 jsonTypeInfo.NumberHandling = default;
             }
 
@@ -149,10 +149,10 @@ namespace Soldarex
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
-                DeclaringType = typeof(global::CreateDatasetResponse9),
+                DeclaringType = typeof(global::Soldarex.CreateDatasetResponse9),
                 Converter = null,
-                Getter = static obj => ((global::CreateDatasetResponse9)obj).Data,
-                Setter = static (obj, value) => ((global::CreateDatasetResponse9)obj).Data = value,
+                Getter = static obj => ((global::Soldarex.CreateDatasetResponse9)obj).Data,
+                Setter = static (obj, value) => ((global::Soldarex.CreateDatasetResponse9)obj).Data = value,
                 IgnoreCondition = default,
                 HasJsonInclude = false,
                 IsExtensionData = false,
@@ -167,10 +167,10 @@ namespace Soldarex
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
-                DeclaringType = typeof(global::CreateDatasetResponse9),
+                DeclaringType = typeof(global::Soldarex.CreateDatasetResponse9),
                 Converter = null,
-                Getter = static obj => ((global::CreateDatasetResponse9)obj).AdditionalProperties,
-                Setter = static (obj, value) => ((global::CreateDatasetResponse9)obj).AdditionalProperties = value,
+                Getter = static obj => ((global::Soldarex.CreateDatasetResponse9)obj).AdditionalProperties,
+                Setter = static (obj, value) => ((global::Soldarex.CreateDatasetResponse9)obj).AdditionalProperties = value,
                 IgnoreCondition = default,
                 HasJsonInclude = false,
                 IsExtensionData = true,
@@ -183,25 +183,25 @@ namespace Soldarex
             return properties;
         }
 
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::CreateEmbedJobRequest> CreateEmbedJobRequest
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.CreateEmbedJobRequest> CreateEmbedJobRequest
         {
-            get => _CreateEmbedJobRequest ?? (_CreateEmbedJobRequest = (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::CreateEmbedJobRequest>)Options.GetTypeInfo(typeof(global::CreateEmbedJobRequest)));
+            get => _CreateEmbedJobRequest ?? (_CreateEmbedJobRequest = (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.CreateEmbedJobRequest>)Options.GetTypeInfo(typeof(global::Soldarex.CreateEmbedJobRequest)));
         }
 
-        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::CreateEmbedJobRequest> Create_CreateEmbedJobRequest(global::System.Text.Json.JsonSerializerOptions options)
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.CreateEmbedJobRequest> Create_CreateEmbedJobRequest(global::System.Text.Json.JsonSerializerOptions options)
         {
-            if (!TryGetTypeInfoForRuntimeCustomConverter<global::CreateEmbedJobRequest>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::CreateEmbedJobRequest>? jsonTypeInfo))
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::Soldarex.CreateEmbedJobRequest>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.CreateEmbedJobRequest>? jsonTypeInfo))
             {
-                var objectInfo = new global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::CreateEmbedJobRequest>
+                var objectInfo = new global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::Soldarex.CreateEmbedJobRequest>
                 {
                     ObjectCreator = null,
-                    ObjectWithParameterizedConstructorCreator = static args => new global::CreateEmbedJobRequest(){ Model = ((string)args[0])!, DatasetId = ((string)args[1])!, InputType = ((global::EmbedInputType)args[2])!},
+                    ObjectWithParameterizedConstructorCreator = static args => new global::Soldarex.CreateEmbedJobRequest(){ Model = ((string)args[0])!, DatasetId = ((string)args[1])!, InputType = ((global::Soldarex.EmbedInputType)args[2])!},
                     PropertyMetadataInitializer = _ => CreateEmbedJobRequestPropInit(options),
                     ConstructorParameterMetadataInitializer = CreateEmbedJobRequestCtorParamInit,
                     SerializeHandler = null
                 };
 
-                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::CreateEmbedJobRequest>(options, objectInfo);
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::Soldarex.CreateEmbedJobRequest>(options, objectInfo);
                 jsonTypeInfo.NumberHandling = default;
             }
 
@@ -218,10 +218,10 @@ namespace Soldarex
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
-                DeclaringType = typeof(global::CreateEmbedJobRequest),
+                DeclaringType = typeof(global::Soldarex.CreateEmbedJobRequest),
                 Converter = null,
-                Getter = static obj => ((global::CreateEmbedJobRequest)obj).Model,
-                Setter = static (obj, value) => ((global::CreateEmbedJobRequest)obj).Model = value!,
+                Getter = static obj => ((global::Soldarex.CreateEmbedJobRequest)obj).Model,
+                Setter = static (obj, value) => ((global::Soldarex.CreateEmbedJobRequest)obj).Model = value!,
                 IgnoreCondition = default,
                 HasJsonInclude = false,
                 IsExtensionData = false,
@@ -237,10 +237,10 @@ namespace Soldarex
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
-                DeclaringType = typeof(global::CreateEmbedJobRequest),
+                DeclaringType = typeof(global::Soldarex.CreateEmbedJobRequest),
                 Converter = null,
-                Getter = static obj => ((global::CreateEmbedJobRequest)obj).DatasetId,
-                Setter = static (obj, value) => ((global::CreateEmbedJobRequest)obj).DatasetId = value!,
+                Getter = static obj => ((global::Soldarex.CreateEmbedJobRequest)obj).DatasetId,
+                Setter = static (obj, value) => ((global::Soldarex.CreateEmbedJobRequest)obj).DatasetId = value!,
                 IgnoreCondition = default,
                 HasJsonInclude = false,
                 IsExtensionData = false,
@@ -251,15 +251,15 @@ namespace Soldarex
             properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info1);
             properties[1].IsRequired = true;
 
-            var info2 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::EmbedInputType>
+            var info2 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::Soldarex.EmbedInputType>
             {
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
-                DeclaringType = typeof(global::CreateEmbedJobRequest),
-                Converter = (global::System.Text.Json.Serialization.JsonConverter<global::EmbedInputType>)ExpandConverter(typeof(global::EmbedInputType), new global::OpenApiGenerator.JsonConverters.EmbedInputTypeJsonConverter(), options, true),
-                Getter = static obj => ((global::CreateEmbedJobRequest)obj).InputType,
-                Setter = static (obj, value) => ((global::CreateEmbedJobRequest)obj).InputType = value,
+                DeclaringType = typeof(global::Soldarex.CreateEmbedJobRequest),
+                Converter = (global::System.Text.Json.Serialization.JsonConverter<global::Soldarex.EmbedInputType>)ExpandConverter(typeof(global::Soldarex.EmbedInputType), new global::OpenApiGenerator.JsonConverters.EmbedInputTypeJsonConverter(), options, true),
+                Getter = static obj => ((global::Soldarex.CreateEmbedJobRequest)obj).InputType,
+                Setter = static (obj, value) => ((global::Soldarex.CreateEmbedJobRequest)obj).InputType = value,
                 IgnoreCondition = default,
                 HasJsonInclude = false,
                 IsExtensionData = false,
@@ -267,7 +267,7 @@ namespace Soldarex
                 PropertyName = "InputType",
                 JsonPropertyName = "input_type"
             };
-            properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::EmbedInputType>(options, info2);
+            properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::Soldarex.EmbedInputType>(options, info2);
             properties[2].IsRequired = true;
 
             var info3 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string>
@@ -275,10 +275,10 @@ namespace Soldarex
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
-                DeclaringType = typeof(global::CreateEmbedJobRequest),
+                DeclaringType = typeof(global::Soldarex.CreateEmbedJobRequest),
                 Converter = null,
-                Getter = static obj => ((global::CreateEmbedJobRequest)obj).Name,
-                Setter = static (obj, value) => ((global::CreateEmbedJobRequest)obj).Name = value,
+                Getter = static obj => ((global::Soldarex.CreateEmbedJobRequest)obj).Name,
+                Setter = static (obj, value) => ((global::Soldarex.CreateEmbedJobRequest)obj).Name = value,
                 IgnoreCondition = default,
                 HasJsonInclude = false,
                 IsExtensionData = false,
@@ -288,15 +288,15 @@ namespace Soldarex
             };
             properties[3] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info3);
 
-            var info4 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.Collections.Generic.IList<global::EmbeddingType>>
+            var info4 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.Collections.Generic.IList<global::Soldarex.EmbeddingType>>
             {
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
-                DeclaringType = typeof(global::CreateEmbedJobRequest),
+                DeclaringType = typeof(global::Soldarex.CreateEmbedJobRequest),
                 Converter = null,
-                Getter = static obj => ((global::CreateEmbedJobRequest)obj).EmbeddingTypes,
-                Setter = static (obj, value) => ((global::CreateEmbedJobRequest)obj).EmbeddingTypes = value,
+                Getter = static obj => ((global::Soldarex.CreateEmbedJobRequest)obj).EmbeddingTypes,
+                Setter = static (obj, value) => ((global::Soldarex.CreateEmbedJobRequest)obj).EmbeddingTypes = value,
                 IgnoreCondition = default,
                 HasJsonInclude = false,
                 IsExtensionData = false,
@@ -304,17 +304,17 @@ namespace Soldarex
                 PropertyName = "EmbeddingTypes",
                 JsonPropertyName = "embedding_types"
             };
-            properties[4] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Collections.Generic.IList<global::EmbeddingType>>(options, info4);
+            properties[4] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Collections.Generic.IList<global::Soldarex.EmbeddingType>>(options, info4);
 
-            var info5 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::CreateEmbedJobRequestTruncate?>
+            var info5 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::Soldarex.CreateEmbedJobRequestTruncate?>
             {
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
-                DeclaringType = typeof(global::CreateEmbedJobRequest),
-                Converter = GetConverterForNullableProperty<global::CreateEmbedJobRequestTruncate>(new global::OpenApiGenerator.JsonConverters.CreateEmbedJobRequestTruncateJsonConverter(), options),
-                Getter = static obj => ((global::CreateEmbedJobRequest)obj).Truncate,
-                Setter = static (obj, value) => ((global::CreateEmbedJobRequest)obj).Truncate = value,
+                DeclaringType = typeof(global::Soldarex.CreateEmbedJobRequest),
+                Converter = GetConverterForNullableProperty<global::Soldarex.CreateEmbedJobRequestTruncate>(new global::OpenApiGenerator.JsonConverters.CreateEmbedJobRequestTruncateJsonConverter(), options),
+                Getter = static obj => ((global::Soldarex.CreateEmbedJobRequest)obj).Truncate,
+                Setter = static (obj, value) => ((global::Soldarex.CreateEmbedJobRequest)obj).Truncate = value,
                 IgnoreCondition = default,
                 HasJsonInclude = false,
                 IsExtensionData = false,
@@ -322,17 +322,17 @@ namespace Soldarex
                 PropertyName = "Truncate",
                 JsonPropertyName = "truncate"
             };
-            properties[5] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::CreateEmbedJobRequestTruncate?>(options, info5);
+            properties[5] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::Soldarex.CreateEmbedJobRequestTruncate?>(options, info5);
 
             var info6 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.Collections.Generic.IDictionary<string, object>>
             {
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
-                DeclaringType = typeof(global::CreateEmbedJobRequest),
+                DeclaringType = typeof(global::Soldarex.CreateEmbedJobRequest),
                 Converter = null,
-                Getter = static obj => ((global::CreateEmbedJobRequest)obj).AdditionalProperties,
-                Setter = static (obj, value) => ((global::CreateEmbedJobRequest)obj).AdditionalProperties = value,
+                Getter = static obj => ((global::Soldarex.CreateEmbedJobRequest)obj).AdditionalProperties,
+                Setter = static (obj, value) => ((global::Soldarex.CreateEmbedJobRequest)obj).AdditionalProperties = value,
                 IgnoreCondition = default,
                 HasJsonInclude = false,
                 IsExtensionData = true,
@@ -362,48 +362,48 @@ namespace Soldarex
             new()
             {
                 Name = "InputType",
-                ParameterType = typeof(global::EmbedInputType),
+                ParameterType = typeof(global::Soldarex.EmbedInputType),
                 Position = 2
             }
         };
 
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::CreateEmbedJobRequestTruncate> CreateEmbedJobRequestTruncate
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.CreateEmbedJobRequestTruncate> CreateEmbedJobRequestTruncate
         {
-            get => _CreateEmbedJobRequestTruncate ?? (_CreateEmbedJobRequestTruncate = (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::CreateEmbedJobRequestTruncate>)Options.GetTypeInfo(typeof(global::CreateEmbedJobRequestTruncate)));
+            get => _CreateEmbedJobRequestTruncate ?? (_CreateEmbedJobRequestTruncate = (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.CreateEmbedJobRequestTruncate>)Options.GetTypeInfo(typeof(global::Soldarex.CreateEmbedJobRequestTruncate)));
         }
 
-        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::CreateEmbedJobRequestTruncate> Create_CreateEmbedJobRequestTruncate(global::System.Text.Json.JsonSerializerOptions options)
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.CreateEmbedJobRequestTruncate> Create_CreateEmbedJobRequestTruncate(global::System.Text.Json.JsonSerializerOptions options)
         {
-            if (!TryGetTypeInfoForRuntimeCustomConverter<global::CreateEmbedJobRequestTruncate>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::CreateEmbedJobRequestTruncate>? jsonTypeInfo))
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::Soldarex.CreateEmbedJobRequestTruncate>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.CreateEmbedJobRequestTruncate>? jsonTypeInfo))
             {
-                global::System.Text.Json.Serialization.JsonConverter<global::CreateEmbedJobRequestTruncate> converter = (global::System.Text.Json.Serialization.JsonConverter<global::CreateEmbedJobRequestTruncate>)global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.GetEnumConverter<global::CreateEmbedJobRequestTruncate>(options);
-                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateValueInfo<global::CreateEmbedJobRequestTruncate>(options, converter);
+                global::System.Text.Json.Serialization.JsonConverter<global::Soldarex.CreateEmbedJobRequestTruncate> converter = (global::System.Text.Json.Serialization.JsonConverter<global::Soldarex.CreateEmbedJobRequestTruncate>)global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.GetEnumConverter<global::Soldarex.CreateEmbedJobRequestTruncate>(options);
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateValueInfo<global::Soldarex.CreateEmbedJobRequestTruncate>(options, converter);
             }
 
             jsonTypeInfo.OriginatingResolver = this;
             return jsonTypeInfo;
         }
 
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::CreateEmbedJobRequestTruncate?> NullableCreateEmbedJobRequestTruncate
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.CreateEmbedJobRequestTruncate?> NullableCreateEmbedJobRequestTruncate
         {
-            get => _NullableCreateEmbedJobRequestTruncate ?? (_NullableCreateEmbedJobRequestTruncate = (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::CreateEmbedJobRequestTruncate?>)Options.GetTypeInfo(typeof(global::CreateEmbedJobRequestTruncate?)));
+            get => _NullableCreateEmbedJobRequestTruncate ?? (_NullableCreateEmbedJobRequestTruncate = (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.CreateEmbedJobRequestTruncate?>)Options.GetTypeInfo(typeof(global::Soldarex.CreateEmbedJobRequestTruncate?)));
         }
 
-        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::CreateEmbedJobRequestTruncate?> Create_NullableCreateEmbedJobRequestTruncate(global::System.Text.Json.JsonSerializerOptions options)
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.CreateEmbedJobRequestTruncate?> Create_NullableCreateEmbedJobRequestTruncate(global::System.Text.Json.JsonSerializerOptions options)
         {
-            if (!TryGetTypeInfoForRuntimeCustomConverter<global::CreateEmbedJobRequestTruncate?>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::CreateEmbedJobRequestTruncate?>? jsonTypeInfo))
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::Soldarex.CreateEmbedJobRequestTruncate?>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.CreateEmbedJobRequestTruncate?>? jsonTypeInfo))
             {
-                global::System.Text.Json.Serialization.JsonConverter<global::CreateEmbedJobRequestTruncate?> converter = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.GetNullableConverter<global::CreateEmbedJobRequestTruncate>(options);
-                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateValueInfo<global::CreateEmbedJobRequestTruncate?>(options, converter);
+                global::System.Text.Json.Serialization.JsonConverter<global::Soldarex.CreateEmbedJobRequestTruncate?> converter = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.GetNullableConverter<global::Soldarex.CreateEmbedJobRequestTruncate>(options);
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateValueInfo<global::Soldarex.CreateEmbedJobRequestTruncate?>(options, converter);
             }
 
             jsonTypeInfo.OriginatingResolver = this;
             return jsonTypeInfo;
         }
 
-        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::CreateEmbedJobResponse> CreateEmbedJobResponse
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.CreateEmbedJobResponse> CreateEmbedJobResponse
         {
-            get => _CreateEmbedJobResponse ?? (_CreateEmbedJobResponse = (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::CreateEmbedJobResponse>)Options.GetTypeInfo(typeof(global::CreateEmbedJobResponse)));
+            get => _CreateEmbedJobResponse ?? (_CreateEmbedJobResponse = (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.CreateEmbedJobResponse>)Options.GetTypeInfo(typeof(global::Soldarex.CreateEmbedJobResponse)));
         }
     }
 }

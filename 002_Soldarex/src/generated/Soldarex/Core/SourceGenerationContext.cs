@@ -5,7 +5,6 @@ using System.Text.Json.Serialization.Metadata;
 namespace Soldarex;
 
 [global::System.Text.Json.Serialization.JsonSerializable(typeof(JsonSerializerContextTypes))]
-[global::System.CodeDom.Compiler.GeneratedCode("System.Text.Json.SourceGeneration", "8.0.10.31311")]
 public sealed partial class SourceGenerationContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
 {
 }

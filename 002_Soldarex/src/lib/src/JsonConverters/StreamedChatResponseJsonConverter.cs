@@ -173,7 +173,7 @@ namespace OpenApiGenerator.JsonConverters
         
             if (value.IsStreamStartEvent)
             {
-                var streamStartEventTypeInfo = typeInfoResolver.GetTypeInfo(typeof(ChatStreamStartEvent), options);
+                var streamStartEventTypeInfo = typeInfoResolver.GetTypeInfo(typeof(ChatStreamStartEvent?), options);
                 if (streamStartEventTypeInfo is not JsonTypeInfo<ChatStreamStartEvent?> discriminatedStreamStartEventTypeInfo)
                 {
                     throw new global::System.InvalidOperationException($"Cannot get type info for {nameof(ChatStreamStartEvent)}");
@@ -185,7 +185,7 @@ namespace OpenApiGenerator.JsonConverters
 
             if (value.IsSearchQueriesGenerationEvent)
             {
-                var searchQueriesGenerationEventTypeInfo = typeInfoResolver.GetTypeInfo(typeof(ChatSearchQueriesGenerationEvent), options);
+                var searchQueriesGenerationEventTypeInfo = typeInfoResolver.GetTypeInfo(typeof(ChatSearchQueriesGenerationEvent?), options);
                 if (searchQueriesGenerationEventTypeInfo is not JsonTypeInfo<ChatSearchQueriesGenerationEvent?> discriminatedSearchQueriesGenerationEventTypeInfo)
                 {
                     throw new global::System.InvalidOperationException($"Cannot get type info for {nameof(ChatSearchQueriesGenerationEvent)}");
@@ -197,7 +197,7 @@ namespace OpenApiGenerator.JsonConverters
 
             if (value.IsSearchResultsEvent)
             {
-                var searchResultsEventTypeInfo = typeInfoResolver.GetTypeInfo(typeof(ChatSearchResultsEvent), options);
+                var searchResultsEventTypeInfo = typeInfoResolver.GetTypeInfo(typeof(ChatSearchResultsEvent?), options);
                 if (searchResultsEventTypeInfo is not JsonTypeInfo<ChatSearchResultsEvent?> discriminatedSearchResultsEventTypeInfo)
                 {
                     throw new global::System.InvalidOperationException($"Cannot get type info for {nameof(ChatSearchResultsEvent)}");
@@ -209,7 +209,7 @@ namespace OpenApiGenerator.JsonConverters
 
             if (value.IsTextGenerationEvent)
             {
-                var textGenerationEventTypeInfo = typeInfoResolver.GetTypeInfo(typeof(ChatTextGenerationEvent), options);
+                var textGenerationEventTypeInfo = typeInfoResolver.GetTypeInfo(typeof(ChatTextGenerationEvent?), options);
                 if (textGenerationEventTypeInfo is not JsonTypeInfo<ChatTextGenerationEvent?> discriminatedTextGenerationEventTypeInfo)
                 {
                     throw new global::System.InvalidOperationException($"Cannot get type info for {nameof(ChatTextGenerationEvent)}");
@@ -221,7 +221,7 @@ namespace OpenApiGenerator.JsonConverters
 
             if (value.IsCitationGenerationEvent)
             {
-                var citationGenerationEventTypeInfo = typeInfoResolver.GetTypeInfo(typeof(ChatCitationGenerationEvent), options);
+                var citationGenerationEventTypeInfo = typeInfoResolver.GetTypeInfo(typeof(ChatCitationGenerationEvent?), options);
                 if (citationGenerationEventTypeInfo is not JsonTypeInfo<ChatCitationGenerationEvent?> discriminatedCitationGenerationEventTypeInfo)
                 {
                     throw new global::System.InvalidOperationException($"Cannot get type info for {nameof(ChatCitationGenerationEvent)}");
@@ -233,7 +233,7 @@ namespace OpenApiGenerator.JsonConverters
 
             if (value.IsToolCallsGenerationEvent)
             {
-                var toolCallsGenerationEventTypeInfo = typeInfoResolver.GetTypeInfo(typeof(ChatToolCallsGenerationEvent), options);
+                var toolCallsGenerationEventTypeInfo = typeInfoResolver.GetTypeInfo(typeof(ChatToolCallsGenerationEvent?), options);
                 if (toolCallsGenerationEventTypeInfo is not JsonTypeInfo<ChatToolCallsGenerationEvent?> discriminatedToolCallsGenerationEventTypeInfo)
                 {
                     throw new global::System.InvalidOperationException($"Cannot get type info for {nameof(ChatToolCallsGenerationEvent)}");
@@ -245,7 +245,7 @@ namespace OpenApiGenerator.JsonConverters
 
             if (value.IsStreamEndEvent)
             {
-                var streamEndEventTypeInfo = typeInfoResolver.GetTypeInfo(typeof(ChatStreamEndEvent), options);
+                var streamEndEventTypeInfo = typeInfoResolver.GetTypeInfo(typeof(ChatStreamEndEvent?), options);
                 if (streamEndEventTypeInfo is not JsonTypeInfo<ChatStreamEndEvent?> discriminatedStreamEndEventTypeInfo)
                 {
                     throw new global::System.InvalidOperationException($"Cannot get type info for {nameof(ChatStreamEndEvent)}");
@@ -257,7 +257,7 @@ namespace OpenApiGenerator.JsonConverters
 
             if (value.IsToolCallsChunkEvent)
             {
-                var toolCallsChunkEventTypeInfo = typeInfoResolver.GetTypeInfo(typeof(ChatToolCallsChunkEvent), options);
+                var toolCallsChunkEventTypeInfo = typeInfoResolver.GetTypeInfo(typeof(ChatToolCallsChunkEvent?), options);
                 if (toolCallsChunkEventTypeInfo is not JsonTypeInfo<ChatToolCallsChunkEvent?> discriminatedToolCallsChunkEventTypeInfo)
                 {
                     throw new global::System.InvalidOperationException($"Cannot get type info for {nameof(ChatToolCallsChunkEvent)}");

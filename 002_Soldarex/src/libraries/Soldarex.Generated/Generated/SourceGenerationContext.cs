@@ -248,7 +248,7 @@ namespace Soldarex
                 IsPublic = true,
                 IsVirtual = false,
                 DeclaringType = typeof(global::Soldarex.UpdateFinetunedModelRequest),
-                Converter = GetConverterForNullableProperty(new global::OpenApiGenerator.JsonConverters.StatusJsonConverter(), options),
+                Converter = GetConverterForNullableProperty<global::Soldarex.Status>(new global::OpenApiGenerator.JsonConverters.StatusJsonConverter(), options),
                 Getter = static obj => ((global::Soldarex.UpdateFinetunedModelRequest)obj).Status,
                 Setter = static (obj, value) => ((global::Soldarex.UpdateFinetunedModelRequest)obj).Status = value!,
                 IgnoreCondition = default(JsonIgnoreCondition?),

@@ -96,7 +96,7 @@ namespace Soldarex
                 IsPublic = true,
                 IsVirtual = false,
                 DeclaringType = typeof(global::Soldarex.ChatToolCallStartEventVariant2DeltaToolCall),
-                Converter = GetConverterForNullableProperty(new global::OpenApiGenerator.JsonConverters.ChatToolCallStartEventVariant2DeltaToolCallTypeJsonConverter(), options),
+                Converter = GetConverterForNullableProperty<global::Soldarex.ChatToolCallStartEventVariant2DeltaToolCallType>(new global::OpenApiGenerator.JsonConverters.ChatToolCallStartEventVariant2DeltaToolCallTypeJsonConverter(), options),
                 Getter = static obj => ((global::Soldarex.ChatToolCallStartEventVariant2DeltaToolCall)obj).Type,
                 Setter = static (obj, value) => ((global::Soldarex.ChatToolCallStartEventVariant2DeltaToolCall)obj).Type = value!,
                 IgnoreCondition = default,

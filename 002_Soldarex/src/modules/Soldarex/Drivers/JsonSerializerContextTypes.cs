@@ -275,7 +275,7 @@ public sealed partial class SourceGenerationContext : System.Text.Json.Serializa
             IsPublic = true,
             IsVirtual = false,
             DeclaringType = typeof(ToolMessage),
-            Converter = ExpandConverter(typeof(ChatRole), new OpenApiGenerator.JsonConverters.ChatRoleJsonConverter(), options, true),
+            Converter = (System.Text.Json.Serialization.JsonConverter<ChatRole>)ExpandConverter(typeof(ChatRole), new OpenApiGenerator.JsonConverters.ChatRoleJsonConverter(), options, true),
             Getter = static obj => ((ToolMessage)obj).Role,
             Setter = static (obj, value) => ((ToolMessage)obj).Role = value,
             IgnoreCondition = null,

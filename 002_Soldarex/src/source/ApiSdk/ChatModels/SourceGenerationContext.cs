@@ -8,7 +8,6 @@ using Soldarex;
 namespace Soldarex
 {
     [System.Text.Json.Serialization.JsonSerializable(typeof(global::Soldarex.JsonSerializerContextTypes))]
-    [System.CodeDom.Compiler.GeneratedCode("System.Text.Json.SourceGeneration", "8.0.10.31311")]
     public sealed partial class SourceGenerationContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
     {
     }

@@ -358,7 +358,7 @@ namespace Soldarex
                 IsPublic = true,
                 IsVirtual = false,
                 DeclaringType = typeof(global::Soldarex.ChatMessage),
-                Converter = (JsonConverter<global::Soldarex.ChatRole>)ExpandConverter(typeof(global::Soldarex.ChatRole), new global::OpenApiGenerator.JsonConverters.ChatRoleJsonConverter(), options, emitNullCheck: true),
+                Converter = (JsonConverter<global::Soldarex.ChatRole>)ExpandConverter(typeof(global::Soldarex.ChatRole), new global::OpenApiGenerator.JsonConverters.ChatRoleJsonConverter(), options, true),
                 Getter = static obj => ((global::Soldarex.ChatMessage)obj).Role,
                 Setter = static (obj, value) => ((global::Soldarex.ChatMessage)obj).Role = value,
                 IgnoreCondition = default,

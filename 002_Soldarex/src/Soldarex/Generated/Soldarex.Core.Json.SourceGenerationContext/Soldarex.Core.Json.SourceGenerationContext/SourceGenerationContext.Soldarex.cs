@@ -346,7 +346,7 @@ namespace Soldarex
                 var objectInfo = new global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::Soldarex.ClassifyResponseClassification>
                 {
                     ObjectCreator = null,
-                    ObjectWithParameterizedConstructorCreator = static args => new global::Soldarex.ClassifyResponseClassification { Id = (string?)args[0], Predictions = (global::System.Collections.Generic.IList<string?>?)args[1], Confidences = (global::System.Collections.Generic.IList<float>?)args[2], Labels = (global::Soldarex.ClassifyResponseClassificationLabels?)args[3], ClassificationType = (global::Soldarex.ClassifyResponseClassificationClassificationType?)args[4] },
+                    ObjectWithParameterizedConstructorCreator = static args => new global::Soldarex.ClassifyResponseClassification { Id = (string?)args[0], Predictions = (global::System.Collections.Generic.IList<string?>?)args[1], Confidences = (global::System.Collections.Generic.IList<float>?)args[2], Labels = (global::Soldarex.ClassifyResponseClassificationLabels?)args[3], ClassificationType = (global::Soldarex.ClassifyResponseClassificationClassificationType)args[4] },
                     PropertyMetadataInitializer = _ => ClassifyResponseClassificationPropInit(options),
                     ConstructorParameterMetadataInitializer = ClassifyResponseClassificationCtorParamInit,
                     SerializeHandler = null

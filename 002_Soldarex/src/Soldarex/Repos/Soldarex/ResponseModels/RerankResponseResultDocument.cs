@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Text.Json.Serialization;
 
 namespace Soldarex;
@@ -6,4 +7,7 @@ public partial class RerankResponseResultDocument
 {
     [JsonPropertyName("text")]
     public required string? Text { get; set; }
+
+    [JsonExtensionData]
+    public IDictionary<string, object>? AdditionalProperties { get; set; }
 }

@@ -46,24 +46,22 @@ namespace Soldarex
         /// The creation date of the connector.
         /// </summary>
         [JsonPropertyName("created_at")]
-        [JsonConverter(typeof(Date.JsonConverter))]
-        public DateTime? CreatedAt { get; set; }
+        public required DateTime CreatedAt { get; set; }
         /// <summary>
         /// The last update date of the connector.
         /// </summary>
         [JsonPropertyName("updated_at")]
-        [JsonConverter(typeof(Date.JsonConverter))]
-        public DateTime? UpdatedAt { get; set; }
+        public required DateTime UpdatedAt { get; set; }
         /// <summary>
         /// Whether the connector is active or not.
         /// </summary>
         [JsonPropertyName("active")]
-        public bool? Active { get; set; }
+        public bool Active { get; set; }
         /// <summary>
         /// Whether a chat request should continue or not if the request to this connector fails.
         /// </summary>
         [JsonPropertyName("continue_on_failure")]
-        public bool? ContinueOnFailure { get; set; }
+        public bool ContinueOnFailure { get; set; }
         [JsonPropertyName("service_auth")]
         public CreateConnectorServiceAuth? ServiceAuth { get; set; }
         /// <summary>
@@ -72,13 +70,12 @@ namespace Soldarex
         [JsonPropertyName("user_id")]
         public string? UserId { get; set; }
         [JsonPropertyName("oauth")]
-        public CreateConnectorOAuth? Oauth { get; set; }
+        public ConnectorOAuth? Oauth { get; set; }
         [JsonPropertyName("auth_type")]
-        [JsonConverter(typeof(AuthType.JsonConverter))]
-        public AuthType? AuthType { get; set; }
+        public string? AuthType { get; set; }
         [JsonPropertyName("auth_status")]
-        [JsonConverter(typeof(AuthStatus.JsonConverter))]
-        public AuthStatus? AuthStatus { get; set; }
+        [JsonConverter(typeof(global::OpenApiGenerator.JsonConverters.ConnectorAuthStatusJsonConverter))]
+        public ConnectorAuthStatus? AuthStatus { get; set; }
         [JsonExtensionData]
         public IDictionary<string, object>? AdditionalProperties { get; set; }
     }

@@ -1,5 +1,6 @@
 #nullable enable
 
+using System.Collections.Generic;
 using System.Net.Http;
 using System.Text.Json;
 using System.Text.Json.Serialization;
@@ -9,5 +10,9 @@ namespace Soldarex
 {
     public record class CreateConnectorResponse12
     {
+        [JsonPropertyName("data")]
+        public string? Data { get; set; }
+        [JsonExtensionData]
+        public IDictionary<string, object>? AdditionalProperties { get; set; }
     }
 }

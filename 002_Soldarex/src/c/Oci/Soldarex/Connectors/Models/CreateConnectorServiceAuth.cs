@@ -18,8 +18,8 @@ namespace Soldarex
     public record class CreateConnectorServiceAuth
     {
         [JsonPropertyName("type")]
-        [JsonConverter(typeof(Type.JsonConverter))]
-        public required Type Type { get; set; }
+        [JsonConverter(typeof(global::OpenApiGenerator.JsonConverters.AuthTokenTypeJsonConverter))]
+        public required AuthTokenType Type { get; set; }
         /// <summary>
         /// The token that will be sent in the HTTP request for authentication. Cannot be specified with password.
         /// </summary>

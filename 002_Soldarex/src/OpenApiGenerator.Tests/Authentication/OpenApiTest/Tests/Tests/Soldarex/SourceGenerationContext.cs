@@ -12,7 +12,6 @@ using System.Text.Json.Serialization.Metadata;
 namespace Soldarex
 {
   [JsonSerializable(typeof(global::Soldarex.JsonSerializerContextTypes))]
-  [System.CodeDom.Compiler.GeneratedCode("System.Text.Json.SourceGeneration", "8.0.10.31311")]
   public sealed partial class SourceGenerationContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
   {
     private static global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] ApiMetaBilledUnitsPropInit(global::System.Text.Json.JsonSerializerOptions options)

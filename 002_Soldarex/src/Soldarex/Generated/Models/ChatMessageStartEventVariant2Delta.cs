@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+#nullable enable
+
+namespace Soldarex
+{
+    public partial class ChatMessageStartEventVariant2Delta
+    {
+        [System.Text.Json.Serialization.JsonPropertyName("message")]
+        public ChatMessageStartEventVariant2DeltaMessage? Message { get; set; }
+
+        /// <summary>
+        /// Additional properties that are not explicitly defined in the schema
+        /// </summary>
+        [global::System.Text.Json.Serialization.JsonExtensionData]
+        public IDictionary<string, object?> AdditionalProperties { get; set; } = new global::System.Collections.Generic.Dictionary<string, object?>();
+    }
+}

@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+#nullable enable
+
+namespace Soldarex
+{
+    public partial class ChatSearchQueriesGenerationEventVariant2
+    {
+        /// <summary>
+        /// Additional properties that are not explicitly defined in the schema
+        /// </summary>
+        [global::System.Text.Json.Serialization.JsonExtensionData]
+        public IDictionary<string, object?> AdditionalProperties { get; set; } = new global::System.Collections.Generic.Dictionary<string, object?>();
+
+        [System.Text.Json.Serialization.JsonPropertyName("search_queries")]
+        public IList<ChatSearchQuery>? SearchQueries { get; set; }
+    }
+}

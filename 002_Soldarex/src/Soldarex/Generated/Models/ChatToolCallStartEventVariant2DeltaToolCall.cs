@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+#nullable enable
+
+namespace Soldarex
+{
+    public partial class ChatToolCallStartEventVariant2DeltaToolCall
+    {
+        /// <summary>
+        /// Additional properties that are not explicitly defined in the schema
+        /// </summary>
+        [global::System.Text.Json.Serialization.JsonExtensionData]
+        public IDictionary<string, object?>? AdditionalProperties { get; set; } = new global::System.Collections.Generic.Dictionary<string, object?>();
+
+        [System.Text.Json.Serialization.JsonPropertyName("function")]
+        public ChatToolCallStartEventVariant2DeltaToolCallFunction? Function { get; set; }
+
+        [System.Text.Json.Serialization.JsonPropertyName("id")]
+        public string? Id { get; set; }
+
+        [System.Text.Json.Serialization.JsonPropertyName("type")]
+        [global::System.Text.Json.Serialization.JsonConverter(typeof(global::OpenApiGenerator.JsonConverters.ChatToolCallStartEventVariant2DeltaToolCallTypeJsonConverter))]
+        public ChatToolCallStartEventVariant2DeltaToolCallType? Type { get; set; }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+#nullable enable
+
+namespace Soldarex
+{
+    public partial class GenerateStreamErrorVariant2
+    {
+        /// <summary>
+        /// Additional properties that are not explicitly defined in the schema
+        /// </summary>
+        [global::System.Text.Json.Serialization.JsonExtensionData]
+        public IDictionary<string, object> AdditionalProperties { get; set; } = new global::System.Collections.Generic.Dictionary<string, object?>();
+
+        [System.Text.Json.Serialization.JsonPropertyName("err")]
+        public string? Err { get; set; }
+
+        [System.Text.Json.Serialization.JsonPropertyName("finish_reason")]
+        [global::System.Text.Json.Serialization.JsonConverter(typeof(global::OpenApiGenerator.JsonConverters.FinishReasonJsonConverter))]
+        public FinishReason FinishReason { get; set; }
+
+        [System.Text.Json.Serialization.JsonPropertyName("index")]
+        public int Index { get; set; }
+
+        [System.Text.Json.Serialization.JsonPropertyName("is_finished")]
+        public bool IsFinished { get; set; }
+    }
+}

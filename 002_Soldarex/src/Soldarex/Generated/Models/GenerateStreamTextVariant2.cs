@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+#nullable enable
+
+namespace Soldarex
+{
+    public partial class GenerateStreamTextVariant2
+    {
+        /// <summary>
+        /// Additional properties that are not explicitly defined in the schema
+        /// </summary>
+        [global::System.Text.Json.Serialization.JsonExtensionData]
+        public IDictionary<string, object?>? AdditionalProperties { get; set; } = new global::System.Collections.Generic.Dictionary<string, object?>();
+
+        [System.Text.Json.Serialization.JsonPropertyName("index")]
+        public int Index { get; set; }
+
+        [System.Text.Json.Serialization.JsonPropertyName("is_finished")]
+        public bool IsFinished { get; set; }
+
+        [System.Text.Json.Serialization.JsonPropertyName("text")]
+        public string? Text { get; set; }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+#nullable enable
+
+namespace Soldarex
+{
+    public partial class TokenLikelihood
+    {
+        /// <summary>
+        /// Additional properties that are not explicitly defined in the schema
+        /// </summary>
+        [global::System.Text.Json.Serialization.JsonExtensionData]
+        public IDictionary<string, object?>? AdditionalProperties { get; set; } = new global::System.Collections.Generic.Dictionary<string, object?>();
+
+        [System.Text.Json.Serialization.JsonPropertyName("decoded")]
+        public string? Decoded { get; set; }
+
+        [System.Text.Json.Serialization.JsonPropertyName("encoded")]
+        public int Encoded { get; set; }
+
+        [System.Text.Json.Serialization.JsonPropertyName("log_likelihood")]
+        public double LogLikelihood { get; set; }
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Buffers;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using Soldarex;
+
+namespace OpenApiGenerator.JsonConverters
+{
+    /// <summary>
+    /// Defines converting AssistantMessageRole to and from JSON
+    /// </summary>
+    public sealed class AssistantMessageRoleJsonConverter : JsonConverter<AssistantMessageRole>
+    {                  
+                
+        /// <inheritdoc />
+        public override AssistantMessageRole Read(ref Utf8JsonReader reader, Type typeToConvert, JsonSerializerOptions options)
+        {
+            switch (reader.TokenType)
+            {
+                case JsonTokenType.String:
+                    string? j0 = reader.GetString();
+                    if (j0 != null)
+                    {
+                        return AssistantMessageRoleExtensions.ToEnum(j0) ?? Soldarex.AssistantMessageRole.Assistant;
+                    }
+                    break;
+                case JsonTokenType.Number:
+                    int value = reader.GetInt32();
+                    return (AssistantMessageRole)value;
+                default:
+                    throw new ArgumentOutOfRangeException(nameof(reader));
+            }
+
+            return default;
+        }
+
+        /// <inheritdoc />
+        public override void Write(Utf8JsonWriter writer, AssistantMessageRole value, JsonSerializerOptions options)
+        {
+            if (writer == null) throw new ArgumentNullException(nameof(writer));
+
+            var j0 = AssistantMessageRoleExtensions.ToValueString(value);
+            writer.WriteStringValue(j0);
+        }
+    }
+}
