@@ -5153,6 +5153,26 @@ namespace Soldarex
                 IsVirtual = false,
                 DeclaringType = typeof(global::Soldarex.ConnectorLog),
                 Converter = null,
+                Getter = static obj => ((global::Soldarex.ConnectorLog)obj).Id,
+                Setter = static (obj, value) => ((global::Soldarex.ConnectorLog)obj).Id = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Id",
+                JsonPropertyName = "id",
+            };
+            
+            properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info1);
+            properties[1].IsRequired = true;
+
+            var info2 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Soldarex.ConnectorLog),
+                Converter = null,
                 Getter = static obj => ((global::Soldarex.ConnectorLog)obj).ConnectorId,
                 Setter = static (obj, value) => ((global::Soldarex.ConnectorLog)obj).ConnectorId = value!,
                 IgnoreCondition = null,
@@ -5163,47 +5183,27 @@ namespace Soldarex
                 JsonPropertyName = "connector_id",
             };
             
-            properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info1);
-            properties[1].IsRequired = true;
-
-            var info2 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.DateTime>
-            {
-                IsProperty = true,
-                IsPublic = true,
-                IsVirtual = false,
-                DeclaringType = typeof(global::Soldarex.ConnectorLog),
-                Converter = null,
-                Getter = static obj => ((global::Soldarex.ConnectorLog)obj).CreatedAt,
-                Setter = static (obj, value) => ((global::Soldarex.ConnectorLog)obj).CreatedAt = value!,
-                IgnoreCondition = null,
-                HasJsonInclude = false,
-                IsExtensionData = false,
-                NumberHandling = null,
-                PropertyName = "CreatedAt",
-                JsonPropertyName = "created_at",
-            };
-            
-            properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.DateTime>(options, info2);
+            properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info2);
             properties[2].IsRequired = true;
 
-            var info3 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<int>
+            var info3 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string>
             {
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
                 DeclaringType = typeof(global::Soldarex.ConnectorLog),
                 Converter = null,
-                Getter = static obj => ((global::Soldarex.ConnectorLog)obj).DurationMillis,
-                Setter = static (obj, value) => ((global::Soldarex.ConnectorLog)obj).DurationMillis = value!,
+                Getter = static obj => ((global::Soldarex.ConnectorLog)obj).RequestId,
+                Setter = static (obj, value) => ((global::Soldarex.ConnectorLog)obj).RequestId = value!,
                 IgnoreCondition = null,
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = null,
-                PropertyName = "DurationMillis",
-                JsonPropertyName = "duration_millis",
+                PropertyName = "RequestId",
+                JsonPropertyName = "request_id",
             };
             
-            properties[3] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, info3);
+            properties[3] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info3);
             properties[3].IsRequired = true;
 
             var info4 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string>
@@ -5213,14 +5213,14 @@ namespace Soldarex
                 IsVirtual = false,
                 DeclaringType = typeof(global::Soldarex.ConnectorLog),
                 Converter = null,
-                Getter = static obj => ((global::Soldarex.ConnectorLog)obj).Id,
-                Setter = static (obj, value) => ((global::Soldarex.ConnectorLog)obj).Id = value!,
+                Getter = static obj => ((global::Soldarex.ConnectorLog)obj).UserId,
+                Setter = static (obj, value) => ((global::Soldarex.ConnectorLog)obj).UserId = value!,
                 IgnoreCondition = null,
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = null,
-                PropertyName = "Id",
-                JsonPropertyName = "id",
+                PropertyName = "UserId",
+                JsonPropertyName = "user_id",
             };
             
             properties[4] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info4);
@@ -5246,24 +5246,24 @@ namespace Soldarex
             properties[5] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info5);
             properties[5].IsRequired = true;
 
-            var info6 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string>
+            var info6 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.DateTime>
             {
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
                 DeclaringType = typeof(global::Soldarex.ConnectorLog),
                 Converter = null,
-                Getter = static obj => ((global::Soldarex.ConnectorLog)obj).RequestId,
-                Setter = static (obj, value) => ((global::Soldarex.ConnectorLog)obj).RequestId = value!,
+                Getter = static obj => ((global::Soldarex.ConnectorLog)obj).CreatedAt,
+                Setter = static (obj, value) => ((global::Soldarex.ConnectorLog)obj).CreatedAt = value!,
                 IgnoreCondition = null,
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = null,
-                PropertyName = "RequestId",
-                JsonPropertyName = "request_id",
+                PropertyName = "CreatedAt",
+                JsonPropertyName = "created_at",
             };
             
-            properties[6] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info6);
+            properties[6] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.DateTime>(options, info6);
             properties[6].IsRequired = true;
 
             var info7 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<int>
@@ -5286,24 +5286,24 @@ namespace Soldarex
             properties[7] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, info7);
             properties[7].IsRequired = true;
 
-            var info8 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string>
+            var info8 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<int>
             {
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
                 DeclaringType = typeof(global::Soldarex.ConnectorLog),
                 Converter = null,
-                Getter = static obj => ((global::Soldarex.ConnectorLog)obj).UserId,
-                Setter = static (obj, value) => ((global::Soldarex.ConnectorLog)obj).UserId = value!,
+                Getter = static obj => ((global::Soldarex.ConnectorLog)obj).DurationMillis,
+                Setter = static (obj, value) => ((global::Soldarex.ConnectorLog)obj).DurationMillis = value!,
                 IgnoreCondition = null,
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = null,
-                PropertyName = "UserId",
-                JsonPropertyName = "user_id",
+                PropertyName = "DurationMillis",
+                JsonPropertyName = "duration_millis",
             };
             
-            properties[8] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info8);
+            properties[8] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, info8);
             properties[8].IsRequired = true;
 
             return properties;
@@ -5314,7 +5314,7 @@ namespace Soldarex
         {
             new()
             {
-                Name = "ConnectorId",
+                Name = "Id",
                 ParameterType = typeof(string),
                 Position = 0,
                 IsNullable = false,
@@ -5323,8 +5323,8 @@ namespace Soldarex
 
             new()
             {
-                Name = "CreatedAt",
-                ParameterType = typeof(global::System.DateTime),
+                Name = "ConnectorId",
+                ParameterType = typeof(string),
                 Position = 1,
                 IsNullable = false,
                 IsMemberInitializer = true,
@@ -5332,8 +5332,8 @@ namespace Soldarex
 
             new()
             {
-                Name = "DurationMillis",
-                ParameterType = typeof(int),
+                Name = "RequestId",
+                ParameterType = typeof(string),
                 Position = 2,
                 IsNullable = false,
                 IsMemberInitializer = true,
@@ -5341,7 +5341,7 @@ namespace Soldarex
 
             new()
             {
-                Name = "Id",
+                Name = "UserId",
                 ParameterType = typeof(string),
                 Position = 3,
                 IsNullable = false,
@@ -5359,8 +5359,8 @@ namespace Soldarex
 
             new()
             {
-                Name = "RequestId",
-                ParameterType = typeof(string),
+                Name = "CreatedAt",
+                ParameterType = typeof(global::System.DateTime),
                 Position = 5,
                 IsNullable = false,
                 IsMemberInitializer = true,
@@ -5377,8 +5377,8 @@ namespace Soldarex
 
             new()
             {
-                Name = "UserId",
-                ParameterType = typeof(string),
+                Name = "DurationMillis",
+                ParameterType = typeof(int),
                 Position = 7,
                 IsNullable = false,
                 IsMemberInitializer = true,
@@ -39827,6 +39827,7 @@ namespace Soldarex
                 new global::OpenApiGenerator.JsonConverters.CitationStartEventJsonConverter(),
                 new global::OpenApiGenerator.JsonConverters.ClassifyRequestTruncateJsonConverter(),
                 new global::OpenApiGenerator.JsonConverters.ClassifyResponseClassificationClassificationTypeJsonConverter(),
+                new global::OpenApiGenerator.JsonConverters.CompatibleEndpointJsonConverter(),
                 new global::OpenApiGenerator.JsonConverters.ConnectorAuthStatusJsonConverter(),
                 new global::OpenApiGenerator.JsonConverters.ConnectorAuthStatusNullableJsonConverter(),
                 new global::OpenApiGenerator.JsonConverters.ContentJsonConverter(),
