@@ -175,11 +175,13 @@ public class ChatAndGenerateTests
         AssertSameJson(body, Write(r));
     }
 
-    // The v2 messages union picks by shape (see report: a system message, or an assistant one with only content, reads as user).
+    // The v2 messages union picks by role: each variant's role converter refuses another role.
     [Theory]
     [InlineData("""{"role":"user","content":[{"type":"text","text":"Hi"}],"documents":[{"id":"d1"}]}""", "UserMessage")]
     [InlineData("""{"role":"assistant","tool_plan":"p","tool_calls":[{"id":"c1","type":"function","function":{"name":"f","arguments":"{}"}}]}""", "AssistantMessage")]
     [InlineData("""{"role":"tool","tool_call_id":"c1","tool_content":["42"]}""", "Tool")]
+    [InlineData("""{"role":"system","content":"Be brief"}""", "SystemMessage")]
+    [InlineData("""{"role":"assistant","content":"Hi"}""", "AssistantMessage")]
     public void ChatMessage2_ReadPicksVariantAndWritesBack(string body, string variant)
     {
         var m = JsonSerializer.Deserialize(body, Ctx.ChatMessage2);

@@ -21,7 +21,7 @@ namespace OpenApiGenerator.JsonConverters
                     string? j0 = reader.GetString();
                     if (j0 != null)
                     {
-                        return AssistantMessageRoleExtensions.ToEnum(j0) ?? Soldarex.AssistantMessageRole.Assistant;
+                        return AssistantMessageRoleExtensions.ToEnum(j0) ?? throw new JsonException($"Unknown AssistantMessageRole '{j0}'");
                     }
                     break;
                 case JsonTokenType.Number:

@@ -21,7 +21,7 @@ namespace OpenApiGenerator.JsonConverters
                     string? j0 = reader.GetString();
                     if (j0 != null)
                     {
-                        return SystemMessageRoleExtensions.ToEnum(j0) ?? Soldarex.SystemMessageRole.System;
+                        return SystemMessageRoleExtensions.ToEnum(j0) ?? throw new JsonException($"Unknown SystemMessageRole '{j0}'");
                     }
                     break;
                 case JsonTokenType.Number:

@@ -21,7 +21,7 @@ namespace OpenApiGenerator.JsonConverters
                     string? j0 = reader.GetString();
                     if (j0 != null)
                     {
-                        return ToolMessage2RoleExtensions.ToEnum(j0) ?? Soldarex.ToolMessage2Role.Tool;
+                        return ToolMessage2RoleExtensions.ToEnum(j0) ?? throw new JsonException($"Unknown ToolMessage2Role '{j0}'");
                     }
                     break;
                 case JsonTokenType.Number:

@@ -21,7 +21,7 @@ namespace OpenApiGenerator.JsonConverters
                     string? j0 = reader.GetString();
                     if (j0 != null)
                     {
-                        return UserMessageRoleExtensions.ToEnum(j0) ?? Soldarex.UserMessageRole.User;
+                        return UserMessageRoleExtensions.ToEnum(j0) ?? throw new JsonException($"Unknown UserMessageRole '{j0}'");
                     }
                     break;
                 case JsonTokenType.Number:
