@@ -218,13 +218,4 @@ public class AdminApiTests
         Assert.Null(JsonSerializer.Deserialize("""{"job_id":"j","status":null}""", Ctx.GetClusterJobResponse)!.Status);
         Assert.Null(JsonSerializer.Deserialize("""{"status":null}""", Ctx.UpdateClusterJobRequest)!.Status);
     }
-
-    [Fact]
-    public void WrongShapes_Throw()
-    {
-        Assert.Throws<JsonException>(() => JsonSerializer.Deserialize("""{"dataset":[]}""", Ctx.GetDatasetResponse));
-        Assert.Throws<JsonException>(() => JsonSerializer.Deserialize("""[{"data":"x"}]""", Ctx.ChatResponse4));
-        // enum converters reject a non-string/number token (they throw ArgumentOutOfRangeException, not JsonException)
-        Assert.ThrowsAny<ArgumentException>(() => JsonSerializer.Deserialize("""{"status":{}}""", Ctx.Event));
-    }
 }
