@@ -1,6 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
+using System.Linq;
+using System.Numerics;
+using System.Text;
+using System.Text.RegularExpressions;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using Xunit;
@@ -50,6 +55,29 @@ public class PdfMergeTests
 
         Assert.Equal(1, merged.NumberOfPages);
         Assert.Equal((PageSize.A4.Height, PageSize.A4.Width), Size(merged.GetPageSizeWithRotation(1)));
+    }
+
+    [Theory]
+    [InlineData(90)]
+    [InlineData(270)]
+    public void RotatedPageIsDrawnAsInTheSource(int rotation)
+    {
+        var source = new PdfReader(MakePdf(PageSize.A5));
+        source.GetPageN(1).Put(PdfName.Rotate, new PdfNumber(rotation));
+        var stamped = new MemoryStream();
+        new PdfStamper(source, stamped).Close();
+
+        var merged = new PdfReader(new PdfMerge.PdfMerge().MergeFiles(new List<Stream> { new MemoryStream(stamped.ToArray()) }));
+
+        // The merged page keeps the source's rotation, so its cm operators together must leave the imported page unturned.
+        Assert.Equal(rotation, merged.GetPageRotation(1));
+        var ctm = Matrix3x2.Identity;
+        foreach (Match cm in Regex.Matches(Encoding.ASCII.GetString(merged.GetPageContent(1)), @"(\S+) (\S+) (\S+) (\S+) (\S+) (\S+) cm"))
+        {
+            var n = cm.Groups.Values.Skip(1).Select(g => float.Parse(g.Value, CultureInfo.InvariantCulture)).ToArray();
+            ctm = new Matrix3x2(n[0], n[1], n[2], n[3], n[4], n[5]) * ctm;
+        }
+        Assert.True(ctm.IsIdentity, ctm.ToString());
     }
 
     [Fact]

@@ -39,8 +39,12 @@ namespace PdfMerge
 
                         switch (reader.GetPageRotation(i + 1))
                         {
-                            case 90:
                             case 270:
+                                content.AddTemplate(page, 0, 1f, -1f, 0,
+                                                   reader.GetPageSizeWithRotation(i + 1).Width, 0);
+                                break;
+
+                            case 90:
                                 content.AddTemplate(page, 0, -1f, 1f, 0, 0,
                                                    reader.GetPageSizeWithRotation(i + 1).Height);
                                 break;
