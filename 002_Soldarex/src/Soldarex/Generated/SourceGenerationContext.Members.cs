@@ -1848,7 +1848,7 @@ namespace Soldarex
                 Converter = null,
                 Getter = static obj => ((global::Soldarex.ChatRequest)obj).FrequencyPenalty,
                 Setter = static (obj, value) => ((global::Soldarex.ChatRequest)obj).FrequencyPenalty = value!,
-                IgnoreCondition = null,
+                IgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault,
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = null,
@@ -1867,7 +1867,7 @@ namespace Soldarex
                 Converter = null,
                 Getter = static obj => ((global::Soldarex.ChatRequest)obj).K,
                 Setter = static (obj, value) => ((global::Soldarex.ChatRequest)obj).K = value!,
-                IgnoreCondition = null,
+                IgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault,
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = null,
@@ -1886,7 +1886,7 @@ namespace Soldarex
                 Converter = null,
                 Getter = static obj => ((global::Soldarex.ChatRequest)obj).MaxInputTokens,
                 Setter = static (obj, value) => ((global::Soldarex.ChatRequest)obj).MaxInputTokens = value!,
-                IgnoreCondition = null,
+                IgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault,
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = null,
@@ -1905,7 +1905,7 @@ namespace Soldarex
                 Converter = null,
                 Getter = static obj => ((global::Soldarex.ChatRequest)obj).MaxTokens,
                 Setter = static (obj, value) => ((global::Soldarex.ChatRequest)obj).MaxTokens = value!,
-                IgnoreCondition = null,
+                IgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault,
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = null,
@@ -1963,7 +1963,7 @@ namespace Soldarex
                 Converter = null,
                 Getter = static obj => ((global::Soldarex.ChatRequest)obj).P,
                 Setter = static (obj, value) => ((global::Soldarex.ChatRequest)obj).P = value!,
-                IgnoreCondition = null,
+                IgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault,
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = null,
@@ -2001,7 +2001,7 @@ namespace Soldarex
                 Converter = null,
                 Getter = static obj => ((global::Soldarex.ChatRequest)obj).PresencePenalty,
                 Setter = static (obj, value) => ((global::Soldarex.ChatRequest)obj).PresencePenalty = value!,
-                IgnoreCondition = null,
+                IgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault,
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = null,
@@ -2087,7 +2087,7 @@ namespace Soldarex
             
             properties[19] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<bool>(options, info19);
 
-            var info20 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<int>
+            var info20 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<int?>
             {
                 IsProperty = true,
                 IsPublic = true,
@@ -2104,7 +2104,7 @@ namespace Soldarex
                 JsonPropertyName = "seed",
             };
             
-            properties[20] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, info20);
+            properties[20] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int?>(options, info20);
 
             var info21 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.Collections.Generic.IList<string>>
             {
@@ -2144,7 +2144,7 @@ namespace Soldarex
             
             properties[22] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<bool>(options, info22);
 
-            var info23 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<float>
+            var info23 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<float?>
             {
                 IsProperty = true,
                 IsPublic = true,
@@ -2161,7 +2161,7 @@ namespace Soldarex
                 JsonPropertyName = "temperature",
             };
             
-            properties[23] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<float>(options, info23);
+            properties[23] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<float?>(options, info23);
 
             var info24 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.Collections.Generic.IList<global::Soldarex.ToolResult>>
             {

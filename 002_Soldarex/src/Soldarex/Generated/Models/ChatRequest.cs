@@ -33,15 +33,19 @@ namespace Soldarex
         public bool ForceSingleStep { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("frequency_penalty")]
+        [global::System.Text.Json.Serialization.JsonIgnore(Condition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
         public float FrequencyPenalty { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("k")]
+        [global::System.Text.Json.Serialization.JsonIgnore(Condition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
         public int K { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("max_input_tokens")]
+        [global::System.Text.Json.Serialization.JsonIgnore(Condition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
         public int MaxInputTokens { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("max_tokens")]
+        [global::System.Text.Json.Serialization.JsonIgnore(Condition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
         public int MaxTokens { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("message")]
@@ -52,12 +56,14 @@ namespace Soldarex
         public string? Model { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("p")]
+        [global::System.Text.Json.Serialization.JsonIgnore(Condition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
         public float P { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("preamble")]
         public string? Preamble { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("presence_penalty")]
+        [global::System.Text.Json.Serialization.JsonIgnore(Condition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
         public float PresencePenalty { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("prompt_truncation")]
@@ -76,7 +82,7 @@ namespace Soldarex
         public bool SearchQueriesOnly { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("seed")]
-        public int Seed { get; set; }
+        public int? Seed { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("stop_sequences")]
         public IList<string>? StopSequences { get; set; }
@@ -85,7 +91,7 @@ namespace Soldarex
         public bool Stream { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("temperature")]
-        public float Temperature { get; set; }
+        public float? Temperature { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("tool_results")]
         public IList<ToolResult>? ToolResults { get; set; }
