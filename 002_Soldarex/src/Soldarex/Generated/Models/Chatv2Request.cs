@@ -21,9 +21,11 @@ namespace Soldarex
         public float FrequencyPenalty { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("k")]
+        [global::System.Text.Json.Serialization.JsonIgnore(Condition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
         public float K { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("max_tokens")]
+        [global::System.Text.Json.Serialization.JsonIgnore(Condition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
         public int MaxTokens { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("messages")]
@@ -33,6 +35,7 @@ namespace Soldarex
         public string? Model { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("p")]
+        [global::System.Text.Json.Serialization.JsonIgnore(Condition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault)]
         public float P { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("presence_penalty")]
@@ -43,13 +46,13 @@ namespace Soldarex
         public ResponseFormat2? ResponseFormat { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("seed")]
-        public int Seed { get; set; }
+        public int? Seed { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("stop_sequences")]
         public IList<string>? StopSequences { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("temperature")]
-        public float Temperature { get; set; }
+        public float? Temperature { get; set; }
 
         [System.Text.Json.Serialization.JsonPropertyName("tools")]
         public IList<Tool2>? Tools { get; set; }

@@ -118,7 +118,7 @@ namespace Soldarex
                 Converter = null,
                 Getter = static obj => ((global::Soldarex.Chatv2Request)obj).MaxTokens,
                 Setter = static (obj, value) => ((global::Soldarex.Chatv2Request)obj).MaxTokens = value!,
-                IgnoreCondition = null,
+                IgnoreCondition = JsonIgnoreCondition.WhenWritingDefault,
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = null,
@@ -145,7 +145,7 @@ namespace Soldarex
             };
             properties[6] = JsonMetadataServices.CreatePropertyInfo<IList<string>?>(options, info6);
 
-            var info7 = new JsonPropertyInfoValues<float>
+            var info7 = new JsonPropertyInfoValues<float?>
             {
                 IsProperty = true,
                 IsPublic = true,
@@ -161,9 +161,9 @@ namespace Soldarex
                 PropertyName = "Temperature",
                 JsonPropertyName = "temperature"
             };
-            properties[7] = JsonMetadataServices.CreatePropertyInfo<float>(options, info7);
+            properties[7] = JsonMetadataServices.CreatePropertyInfo<float?>(options, info7);
 
-            var info8 = new JsonPropertyInfoValues<int>
+            var info8 = new JsonPropertyInfoValues<int?>
             {
                 IsProperty = true,
                 IsPublic = true,
@@ -179,7 +179,7 @@ namespace Soldarex
                 PropertyName = "Seed",
                 JsonPropertyName = "seed"
             };
-            properties[8] = JsonMetadataServices.CreatePropertyInfo<int>(options, info8);
+            properties[8] = JsonMetadataServices.CreatePropertyInfo<int?>(options, info8);
 
             var info9 = new JsonPropertyInfoValues<float>
             {
@@ -226,7 +226,7 @@ namespace Soldarex
                 Converter = null,
                 Getter = static obj => ((global::Soldarex.Chatv2Request)obj).K,
                 Setter = static (obj, value) => ((global::Soldarex.Chatv2Request)obj).K = value!,
-                IgnoreCondition = null,
+                IgnoreCondition = JsonIgnoreCondition.WhenWritingDefault,
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = null,
@@ -244,7 +244,7 @@ namespace Soldarex
                 Converter = null,
                 Getter = static obj => ((global::Soldarex.Chatv2Request)obj).P,
                 Setter = static (obj, value) => ((global::Soldarex.Chatv2Request)obj).P = value!,
-                IgnoreCondition = null,
+                IgnoreCondition = JsonIgnoreCondition.WhenWritingDefault,
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = null,
