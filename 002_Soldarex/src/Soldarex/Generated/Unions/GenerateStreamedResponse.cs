@@ -26,9 +26,9 @@ namespace Soldarex
 
         public GenerateStreamedResponse(GenerateStreamText? streamText, GenerateStreamEnd? streamEnd, GenerateStreamError? streamError)
         {
-            StreamText = streamText?.Value1?.EventType == GenerateStreamEventEventType.TextGeneration ? streamText : null;
-            StreamEnd = streamEnd?.Value1?.EventType == GenerateStreamEventEventType.StreamEnd ? streamEnd : null;
-            StreamError = streamError?.Value1?.EventType == GenerateStreamEventEventType.StreamError ? streamError : null;
+            StreamText = streamText?.Value1?.EventType is null or GenerateStreamEventEventType.TextGeneration ? streamText : null;
+            StreamEnd = streamEnd?.Value1?.EventType is null or GenerateStreamEventEventType.StreamEnd ? streamEnd : null;
+            StreamError = streamError?.Value1?.EventType is null or GenerateStreamEventEventType.StreamError ? streamError : null;
         }
 
         public static implicit operator GenerateStreamedResponse(GenerateStreamText value) => new GenerateStreamedResponse { StreamText = value };

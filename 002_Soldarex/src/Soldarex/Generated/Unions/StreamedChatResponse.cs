@@ -56,14 +56,14 @@ namespace Soldarex
 
         public StreamedChatResponse(ChatStreamStartEvent? streamStartEvent, ChatSearchQueriesGenerationEvent? searchQueriesGenerationEvent, ChatSearchResultsEvent? searchResultsEvent, ChatTextGenerationEvent? textGenerationEvent, ChatCitationGenerationEvent? citationGenerationEvent, ChatToolCallsGenerationEvent? toolCallsGenerationEvent, ChatStreamEndEvent? streamEndEvent, ChatToolCallsChunkEvent? toolCallsChunkEvent)
         {
-            StreamStartEvent = streamStartEvent?.Value1?.EventType == ChatStreamEventEventType.StreamStart ? streamStartEvent : null;
-            SearchQueriesGenerationEvent = searchQueriesGenerationEvent?.Value1?.EventType == ChatStreamEventEventType.SearchQueriesGeneration ? searchQueriesGenerationEvent : null;
-            SearchResultsEvent = searchResultsEvent?.Value1?.EventType == ChatStreamEventEventType.SearchResults ? searchResultsEvent : null;
-            TextGenerationEvent = textGenerationEvent?.Value1?.EventType == ChatStreamEventEventType.TextGeneration ? textGenerationEvent : null;
-            CitationGenerationEvent = citationGenerationEvent?.Value1?.EventType == ChatStreamEventEventType.CitationGeneration ? citationGenerationEvent : null;
-            ToolCallsGenerationEvent = toolCallsGenerationEvent?.Value1?.EventType == ChatStreamEventEventType.ToolCallsGeneration ? toolCallsGenerationEvent : null;
-            StreamEndEvent = streamEndEvent?.Value1?.EventType == ChatStreamEventEventType.StreamEnd ? streamEndEvent : null;
-            ToolCallsChunkEvent = toolCallsChunkEvent?.Value1?.EventType == ChatStreamEventEventType.ToolCallsChunk ? toolCallsChunkEvent : null;
+            StreamStartEvent = streamStartEvent?.Value1?.EventType is null or ChatStreamEventEventType.StreamStart ? streamStartEvent : null;
+            SearchQueriesGenerationEvent = searchQueriesGenerationEvent?.Value1?.EventType is null or ChatStreamEventEventType.SearchQueriesGeneration ? searchQueriesGenerationEvent : null;
+            SearchResultsEvent = searchResultsEvent?.Value1?.EventType is null or ChatStreamEventEventType.SearchResults ? searchResultsEvent : null;
+            TextGenerationEvent = textGenerationEvent?.Value1?.EventType is null or ChatStreamEventEventType.TextGeneration ? textGenerationEvent : null;
+            CitationGenerationEvent = citationGenerationEvent?.Value1?.EventType is null or ChatStreamEventEventType.CitationGeneration ? citationGenerationEvent : null;
+            ToolCallsGenerationEvent = toolCallsGenerationEvent?.Value1?.EventType is null or ChatStreamEventEventType.ToolCallsGeneration ? toolCallsGenerationEvent : null;
+            StreamEndEvent = streamEndEvent?.Value1?.EventType is null or ChatStreamEventEventType.StreamEnd ? streamEndEvent : null;
+            ToolCallsChunkEvent = toolCallsChunkEvent?.Value1?.EventType is null or ChatStreamEventEventType.ToolCallsChunk ? toolCallsChunkEvent : null;
         }
 
         public static implicit operator StreamedChatResponse(ChatStreamStartEvent value) => new StreamedChatResponse { StreamStartEvent = value };

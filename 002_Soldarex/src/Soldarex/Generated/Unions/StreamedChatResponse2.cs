@@ -74,17 +74,17 @@ namespace Soldarex
 
         public StreamedChatResponse2(ChatMessageStartEvent? messageStartEvent, ChatContentStartEvent? contentStartEvent, ChatContentDeltaEvent? contentDeltaEvent, ChatContentEndEvent? contentEndEvent, ChatToolPlanDeltaEvent? toolPlanDeltaEvent, ChatToolCallStartEvent? toolCallStartEvent, ChatToolCallDeltaEvent? toolCallDeltaEvent, ChatToolCallEndEvent? toolCallEndEvent, CitationStartEvent? citationStartEvent, CitationEndEvent? citationEndEvent, ChatMessageEndEvent? messageEndEvent)
         {
-            MessageStartEvent = messageStartEvent?.Value1?.Type == ChatStreamEventTypeType.MessageStart ? messageStartEvent : null;
-            ContentStartEvent = contentStartEvent?.Value1?.Type == ChatStreamEventTypeType.ContentStart ? contentStartEvent : null;
-            ContentDeltaEvent = contentDeltaEvent?.Value1?.Type == ChatStreamEventTypeType.ContentDelta ? contentDeltaEvent : null;
-            ContentEndEvent = contentEndEvent?.Value1?.Type == ChatStreamEventTypeType.ContentEnd ? contentEndEvent : null;
-            ToolPlanDeltaEvent = toolPlanDeltaEvent?.Value1?.Type == ChatStreamEventTypeType.ToolPlanDelta ? toolPlanDeltaEvent : null;
-            ToolCallStartEvent = toolCallStartEvent?.Value1?.Type == ChatStreamEventTypeType.ToolCallStart ? toolCallStartEvent : null;
-            ToolCallDeltaEvent = toolCallDeltaEvent?.Value1?.Type == ChatStreamEventTypeType.ToolCallDelta ? toolCallDeltaEvent : null;
-            ToolCallEndEvent = toolCallEndEvent?.Value1?.Type == ChatStreamEventTypeType.ToolCallEnd ? toolCallEndEvent : null;
-            CitationStartEvent = citationStartEvent?.Value1?.Type == ChatStreamEventTypeType.CitationStart ? citationStartEvent : null;
-            CitationEndEvent = citationEndEvent?.Value1?.Type == ChatStreamEventTypeType.CitationEnd ? citationEndEvent : null;
-            MessageEndEvent = messageEndEvent?.Value1?.Type == ChatStreamEventTypeType.MessageEnd ? messageEndEvent : null;
+            MessageStartEvent = messageStartEvent?.Value1?.Type is null or ChatStreamEventTypeType.MessageStart ? messageStartEvent : null;
+            ContentStartEvent = contentStartEvent?.Value1?.Type is null or ChatStreamEventTypeType.ContentStart ? contentStartEvent : null;
+            ContentDeltaEvent = contentDeltaEvent?.Value1?.Type is null or ChatStreamEventTypeType.ContentDelta ? contentDeltaEvent : null;
+            ContentEndEvent = contentEndEvent?.Value1?.Type is null or ChatStreamEventTypeType.ContentEnd ? contentEndEvent : null;
+            ToolPlanDeltaEvent = toolPlanDeltaEvent?.Value1?.Type is null or ChatStreamEventTypeType.ToolPlanDelta ? toolPlanDeltaEvent : null;
+            ToolCallStartEvent = toolCallStartEvent?.Value1?.Type is null or ChatStreamEventTypeType.ToolCallStart ? toolCallStartEvent : null;
+            ToolCallDeltaEvent = toolCallDeltaEvent?.Value1?.Type is null or ChatStreamEventTypeType.ToolCallDelta ? toolCallDeltaEvent : null;
+            ToolCallEndEvent = toolCallEndEvent?.Value1?.Type is null or ChatStreamEventTypeType.ToolCallEnd ? toolCallEndEvent : null;
+            CitationStartEvent = citationStartEvent?.Value1?.Type is null or ChatStreamEventTypeType.CitationStart ? citationStartEvent : null;
+            CitationEndEvent = citationEndEvent?.Value1?.Type is null or ChatStreamEventTypeType.CitationEnd ? citationEndEvent : null;
+            MessageEndEvent = messageEndEvent?.Value1?.Type is null or ChatStreamEventTypeType.MessageEnd ? messageEndEvent : null;
         }
 
         public static implicit operator StreamedChatResponse2(ChatMessageStartEvent value) => new StreamedChatResponse2 { MessageStartEvent = value };
