@@ -84,6 +84,28 @@ namespace OpenApiGenerator.JsonConverters
 
             var resolver = options.TypeInfoResolver ?? throw new InvalidOperationException("TypeInfoResolver is not set.");
             
+            if (value.IsValue1 && value.IsValue2)
+            {
+                var typeInfo1 = resolver.GetTypeInfo(typeof(global::Soldarex.ChatStreamEvent), options) as global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.ChatStreamEvent> ?? throw new InvalidOperationException("Cannot get type info for " + typeof(global::Soldarex.ChatStreamEvent).Name);
+                var typeInfo2 = resolver.GetTypeInfo(typeof(global::Soldarex.ChatStreamStartEventVariant2), options) as global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.ChatStreamStartEventVariant2> ?? throw new InvalidOperationException("Cannot get type info for " + typeof(global::Soldarex.ChatStreamStartEventVariant2).Name);
+                var element1 = global::System.Text.Json.JsonSerializer.SerializeToElement(value.Value1!, typeInfo1);
+                var element2 = global::System.Text.Json.JsonSerializer.SerializeToElement(value.Value2!, typeInfo2);
+                writer.WriteStartObject();
+                foreach (var property in element1.EnumerateObject())
+                {
+                    property.WriteTo(writer);
+                }
+                foreach (var property in element2.EnumerateObject())
+                {
+                    if (!element1.TryGetProperty(property.Name, out _))
+                    {
+                        property.WriteTo(writer);
+                    }
+                }
+                writer.WriteEndObject();
+                return;
+            }
+
             if (value.IsValue1)
             {
                 var typeInfo = resolver.GetTypeInfo(typeof(global::Soldarex.ChatStreamEvent), options) as global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Soldarex.ChatStreamEvent> ?? throw new InvalidOperationException("Cannot get type info for " + typeof(global::Soldarex.ChatStreamEvent).Name);
