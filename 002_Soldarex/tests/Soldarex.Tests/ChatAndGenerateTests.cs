@@ -83,6 +83,8 @@ public class ChatAndGenerateTests
         Assert.Equal("STRICT", json.GetProperty("safety_mode").GetString());
         Assert.False(json.TryGetProperty("preamble", out _));
         Assert.False(json.TryGetProperty("documents", out _));
+        // Numbers left unset are not sent as 0 over the server's defaults.
+        Assert.DoesNotContain(new[] { "max_tokens", "p", "k", "seed", "temperature" }, n => json.TryGetProperty(n, out _));
 
         var r = JsonSerializer.Deserialize("""
             {"text":"Hello","generation_id":"g1","finish_reason":"MAX_TOKENS",
@@ -118,6 +120,11 @@ public class ChatAndGenerateTests
         AssertSameJson(body, Write(r));
     }
 
+    [Fact]
+    public void StreamStartEvent_BuiltFromBothParts_WritesBoth() =>
+        AssertSameJson("""{"event_type":"stream-start","generation_id":"g1"}""",
+            Write(new ChatStreamStartEvent(new ChatStreamEvent { EventType = ChatStreamEventEventType.StreamStart }, new ChatStreamStartEventVariant2 { GenerationId = "g1" })));
+
     // Job 3: chat v2.
     [Fact]
     public void Chatv2_RequestWritten_NonStreamedResponseRead()
@@ -141,6 +148,9 @@ public class ChatAndGenerateTests
         Assert.Equal("c1", m[3].GetProperty("tool_call_id").GetString());
         Assert.False(m[2].TryGetProperty("content", out _));
         Assert.False(json.TryGetProperty("citation_mode", out _));
+        Assert.DoesNotContain(new[] { "max_tokens", "p", "k", "seed", "temperature" }, n => json.TryGetProperty(n, out _));
+        AssertSameJson("""{"model":"m","messages":[],"temperature":0,"seed":0,"frequency_penalty":0,"presence_penalty":0}""",
+            Write(new Chatv2Request { Model = "m", Messages = [], Temperature = 0, Seed = 0 }));
 
         var r = JsonSerializer.Deserialize("""
             {"id":"r1","finish_reason":"TOOL_CALL","message":{"role":"assistant","content":[{"type":"text","text":"Hello"}],
