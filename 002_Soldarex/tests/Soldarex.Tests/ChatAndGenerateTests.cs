@@ -15,7 +15,7 @@ public class ChatAndGenerateTests
     private static void AssertSameJson(string expected, JsonElement actual) =>
         Assert.True(JsonNode.DeepEquals(JsonNode.Parse(expected), JsonNode.Parse(actual.GetRawText())), actual.GetRawText());
 
-    // Job 1: generate request written, Generation (holds the generations) read.
+    // Generate: request written, Generation (holds the generations) read.
     [Fact]
     public void Generate_RequestWritten_GenerationRead()
     {
@@ -57,7 +57,7 @@ public class ChatAndGenerateTests
         AssertSameJson(body, Write(r));
     }
 
-    // Job 2: chat v1.
+    // Chat v1.
     [Fact]
     public void Chat_RequestWritten_NonStreamedResponseRead()
     {
@@ -125,7 +125,7 @@ public class ChatAndGenerateTests
         AssertSameJson("""{"event_type":"stream-start","generation_id":"g1"}""",
             Write(new ChatStreamStartEvent(new ChatStreamEvent { EventType = ChatStreamEventEventType.StreamStart }, new ChatStreamStartEventVariant2 { GenerationId = "g1" })));
 
-    // Job 3: chat v2.
+    // Chat v2.
     [Fact]
     public void Chatv2_RequestWritten_NonStreamedResponseRead()
     {
